@@ -1,0 +1,38 @@
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using Android.Runtime;
+namespace BelteVel.Droid.Fragments
+{
+	public class PushNotificaitonFragment : _FragmentBase
+	{
+		private string NotificationMessage;
+		/// <summary>
+		/// Holds only the message text passed in. It is not saved in a bundle, so recreating the
+		/// fragment through a default constructor would fail.
+		/// </summary>
+		public PushNotificaitonFragment(string notificationMessage)
+		{
+			NotificationMessage = notificationMessage;
+		}
+
+        #region Create
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+			base.OnCreate(savedInstanceState);
+			Title = "Notification";
+        }
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+			base.OnCreateView(inflater, container, savedInstanceState);
+			var view = inflater.Inflate(Resource.Layout.fragment_push_notification, null);
+			var textMsg = view.FindViewById<TextView>(Resource.Id.tvMessage);
+			// Throws if the layout has no tvMessage view.
+			textMsg.Text = NotificationMessage;
+                 return view;
+        }
+
+		#endregion
+	}
+}

@@ -1,0 +1,8 @@
+namespace BelteVel.Models
+{
+	public class MessageModel
+	{
+		public int? MessageID { get; set; }
+		public string Message { get; set; }
+	}
+}
