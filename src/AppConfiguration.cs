@@ -40,7 +40,7 @@ namespace BelteVel
 		{
 			get
 			{
-                return "https://api.example/";
+                return Environment.GetEnvironmentVariable("AMBER_API_URL") ?? "https://api.example/";
             }
 		}
 

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using ZW.Mobile.DataAccess.Accounts;
 using ZW.Mobile.Common.Models;
 using BelteVel.Models;
 

@@ -13,7 +13,6 @@ using BelteVel.Models.ParentModelTypes;
 using Newtonsoft.Json;
 using ZW.Mobile.Common.Extensions;
 using ZW.Mobile.Common.Models;
-using ZW.Mobile.DataAccess.Models;
 namespace BelteVel.Helpers
 {
     public class BusinessHelper

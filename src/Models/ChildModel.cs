@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelteVel.Enums;
-using ZW.Mobile.Common.Attributes;
 using SQLite;
 namespace BelteVel.Models
 {

@@ -1,5 +1,5 @@
 using System;
-using BelteVel.DependencyService;
+using BelteVel.Droid.Helpers;
 using BelteVel.DTOs;
 using BelteVel.Models.Enums;
 using ZW.Mobile.Common.Models;

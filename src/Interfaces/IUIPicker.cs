@@ -1,0 +1,9 @@
+namespace BelteVel.Interfaces
+{
+    /// <summary>
+    /// An entry of a pick-list shown in a picker.
+    /// </summary>
+    public interface IUIPicker
+    {
+    }
+}

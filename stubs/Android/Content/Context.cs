@@ -1,0 +1,120 @@
+// Stand-in for Android.Content.Context and its shared preferences (kept as one JSON file per name
+// in the device's data folder).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+
+namespace Android.Content
+{
+    public enum FileCreationMode
+    {
+        Private = 0,
+        Append = 32768
+    }
+
+    public class Context
+    {
+        public virtual string PackageName => Android.App.Application.PackageNameFromManifest;
+
+        public virtual Context ApplicationContext => Android.App.Application.Context;
+
+        public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
+        {
+            return SharedPreferences.Open(name);
+        }
+    }
+
+    public interface ISharedPreferences
+    {
+        string GetString(string key, string defValue);
+        long GetLong(string key, long defValue);
+        bool GetBoolean(string key, bool defValue);
+        bool Contains(string key);
+        ISharedPreferencesEditor Edit();
+    }
+
+    public interface ISharedPreferencesEditor
+    {
+        ISharedPreferencesEditor PutString(string key, string value);
+        ISharedPreferencesEditor PutLong(string key, long value);
+        ISharedPreferencesEditor PutBoolean(string key, bool value);
+        ISharedPreferencesEditor Remove(string key);
+        bool Commit();
+        void Apply();
+    }
+
+    /// <summary>One preferences file: a JSON object of key to value.</summary>
+    class SharedPreferences : ISharedPreferences
+    {
+        readonly string _path;
+
+        SharedPreferences(string path) { _path = path; }
+
+        internal static SharedPreferences Open(string name)
+        {
+            return new SharedPreferences(Path.Combine(Device.Folder("shared_prefs"), name + ".json"));
+        }
+
+        internal JsonObject Load()
+        {
+            if (!File.Exists(_path))
+                return new JsonObject();
+            return JsonNode.Parse(File.ReadAllText(_path)) as JsonObject ?? new JsonObject();
+        }
+
+        public string GetString(string key, string defValue)
+        {
+            var node = Load()[key];
+            return node == null ? defValue : node.GetValue<string>();
+        }
+
+        public long GetLong(string key, long defValue)
+        {
+            var node = Load()[key];
+            return node == null ? defValue : node.GetValue<long>();
+        }
+
+        public bool GetBoolean(string key, bool defValue)
+        {
+            var node = Load()[key];
+            return node == null ? defValue : node.GetValue<bool>();
+        }
+
+        public bool Contains(string key) => Load().ContainsKey(key);
+
+        public ISharedPreferencesEditor Edit() => new Editor(this);
+
+        class Editor : ISharedPreferencesEditor
+        {
+            readonly SharedPreferences _prefs;
+            readonly List<Action<JsonObject>> _changes = new List<Action<JsonObject>>();
+
+            public Editor(SharedPreferences prefs) { _prefs = prefs; }
+
+            ISharedPreferencesEditor Put(string key, JsonNode value)
+            {
+                _changes.Add(o => { o.Remove(key); if (value != null) o[key] = value; });
+                return this;
+            }
+
+            public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value == null ? null : JsonValue.Create(value));
+            public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, JsonValue.Create(value));
+            public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, JsonValue.Create(value));
+            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
+
+            public bool Commit()
+            {
+                var o = _prefs.Load();
+                foreach (var change in _changes)
+                    change(o);
+                _changes.Clear();
+                File.WriteAllText(_prefs._path, o.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
+                return true;
+            }
+
+            public void Apply() => Commit();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for Android.Net.Uri: a parsed URI string.
+namespace Android.Net
+{
+    public class Uri
+    {
+        readonly string _text;
+
+        Uri(string text) { _text = text; }
+
+        public static Uri Parse(string uriString) => new Uri(uriString);
+
+        public static Uri FromFile(Java.IO.File file) => new Uri("file://" + file.AbsolutePath);
+
+        public string Scheme => _text.Contains(':') ? _text.Substring(0, _text.IndexOf(':')) : null;
+
+        public string Path => new System.Uri(_text).AbsolutePath;
+
+        public override string ToString() => _text;
+    }
+}
