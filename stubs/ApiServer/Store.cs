@@ -68,6 +68,7 @@ namespace ApiServer
         {
             _path = path;
             _associate = associate;
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
             _data = File.Exists(path) ? JsonSerializer.Deserialize<Data>(File.ReadAllText(path)) : new Data();
         }
 
