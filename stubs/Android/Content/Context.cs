@@ -14,8 +14,16 @@ namespace Android.Content
         Append = 32768
     }
 
-    public class Context
+    public class Context : Java.Lang.Object
     {
+        public const string NotificationService = "notification";
+        public const string LocationService = "location";
+        public const string AlarmService = "alarm";
+        public const string ConnectivityService = "connectivity";
+        public const string InputMethodService = "input_method";
+        public const string LayoutInflaterService = "layout_inflater";
+        public const string TelephonyService = "phone";
+
         public virtual string PackageName => Android.App.Application.PackageNameFromManifest;
 
         public virtual Context ApplicationContext => Android.App.Application.Context;
@@ -24,6 +32,31 @@ namespace Android.Content
         {
             return SharedPreferences.Open(name);
         }
+
+        public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
+
+        public virtual ContentResolver ContentResolver => ContentResolver.Instance;
+
+        public virtual Android.Content.PM.PackageManager PackageManager => Android.Content.PM.PackageManager.Instance;
+
+        public string GetString(int resId) => Resources.GetString(resId);
+
+        /// <summary>The device's system services, by name.</summary>
+        public virtual Java.Lang.Object GetSystemService(string name) => DeviceRuntime.Current.GetSystemService(name);
+
+        public virtual void StartActivity(Intent intent) => DeviceRuntime.Current.StartActivity(this, intent, null);
+
+        public void StartActivity(Type type) => StartActivity(new Intent(this, type));
+
+        public virtual void SendBroadcast(Intent intent) => DeviceRuntime.Current.SendBroadcast(this, intent);
+
+        public Android.Content.PM.Permission CheckSelfPermission(string permission) => DeviceRuntime.Current.CheckPermission(permission);
+
+        public virtual Android.Views.LayoutInflater LayoutInflater => new Android.Views.LayoutInflater(this);
+    }
+
+    public class ContextWrapper : Context
+    {
     }
 
     public interface ISharedPreferences

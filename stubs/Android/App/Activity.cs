@@ -1,0 +1,367 @@
+// Stand-in for Android.App activities and fragments: the lifecycle the device runs (create, resume, options menu,
+// results, permissions, back, finish) and fragment transactions that put a fragment's view in its container.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+
+namespace Android.App
+{
+    public enum Result
+    {
+        Canceled = 0,
+        FirstUser = 1,
+        Ok = -1
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public bool MainLauncher { get; set; }
+        public string Icon { get; set; }
+        public string Theme { get; set; }
+        public Type ParentActivity { get; set; }
+        public ScreenOrientation ScreenOrientation { get; set; }
+        public bool NoHistory { get; set; }
+        public LaunchMode LaunchMode { get; set; }
+        public string Name { get; set; }
+        public bool Exported { get; set; }
+        public Android.Views.SoftInput WindowSoftInputMode { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class ServiceAttribute : Attribute
+    {
+        public string Name { get; set; }
+        public bool Exported { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = true)]
+    public class PermissionAttribute : Attribute
+    {
+        public string Name { get; set; }
+        public Protection ProtectionLevel { get; set; }
+    }
+
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public class UsesPermissionAttribute : Attribute
+    {
+        public UsesPermissionAttribute() { }
+        public UsesPermissionAttribute(string name) { Name = name; }
+        public string Name { get; set; }
+    }
+
+    public class Activity : ContextWrapper
+    {
+        View _content;
+        string _title;
+        internal readonly FragmentManager Fragments;
+        internal Activity Caller;
+        internal int? RequestCodeFromCaller;
+        internal Result ResultCode = Result.Canceled;
+        internal Intent ResultData;
+        public IMenu Menu { get; internal set; }
+
+        public Activity()
+        {
+            Fragments = new FragmentManager(this);
+        }
+
+        public Intent Intent { get; set; }
+        public bool IsFinishing { get; internal set; }
+        public bool IsDestroyed { get; internal set; }
+        public Application Application => (Application)Application.Context;
+        public override LayoutInflater LayoutInflater => new LayoutInflater(this);
+        public MenuInflater MenuInflater => new MenuInflater(this);
+        public FragmentManager FragmentManager => Fragments;
+        public Window Window { get; } = new Window();
+        public ScreenOrientation RequestedOrientation { get; set; }
+        public ActionBar ActionBar { get; } = new ActionBar();
+        public View CurrentFocus => DeviceRuntime.Current.FocusedView(this);
+        public View ContentView => _content;
+
+        public string Title
+        {
+            get { return _title ?? (GetType().GetCustomAttributes(typeof(ActivityAttribute), true).FirstOrDefault() as ActivityAttribute)?.Label ?? GetType().Name; }
+            set { _title = value; }
+        }
+
+        public virtual void SetContentView(int layoutResID) { SetContentView(LayoutInflater.Inflate(layoutResID, null)); }
+        public virtual void SetContentView(View view) { _content = view; }
+
+        public View FindViewById(int id) => _content?.FindViewById(id);
+        public T FindViewById<T>(int id) where T : View => FindViewById(id) as T;
+
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnStart() { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStop() { }
+        protected virtual void OnDestroy() { }
+        protected virtual void OnNewIntent(Intent intent) { }
+        protected virtual void OnRestart() { }
+        protected virtual void OnActivityResult(int requestCode, [Android.Runtime.GeneratedEnum] Result resultCode, Intent data)
+        {
+            Fragments.All.ForEach(f => f.OnActivityResult(requestCode, resultCode, data));
+        }
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [Android.Runtime.GeneratedEnum] Permission[] grantResults) { }
+        public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
+        public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
+        public virtual bool OnOptionsItemSelected(IMenuItem item)
+        {
+            foreach (var fragment in Fragments.All.Where(f => f.HasOptionsMenu))
+                if (fragment.OnOptionsItemSelected(item))
+                    return true;
+            return false;
+        }
+        public virtual void OnBackPressed()
+        {
+            if (!Fragments.PopBackStackImmediate())
+                Finish();
+        }
+        public virtual void OnAttachedToWindow() { }
+
+        internal void RunCreate(Bundle state) { OnCreate(state); OnStart(); }
+        internal void RunResume() { OnResume(); }
+        internal void RunPause() { OnPause(); }
+        internal void RunDestroy() { OnStop(); OnDestroy(); IsDestroyed = true; }
+        internal void RunNewIntent(Intent intent) { OnNewIntent(intent); }
+        internal void RunActivityResult(int requestCode, Result resultCode, Intent data) { OnActivityResult(requestCode, resultCode, data); }
+
+        public virtual void Finish() { DeviceRuntime.Current.Finish(this); }
+        public void FinishAffinity() { DeviceRuntime.Current.FinishAll(); }
+        public void SetResult(Result resultCode) { ResultCode = resultCode; }
+        public void SetResult(Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
+        public void StartActivityForResult(Intent intent, int requestCode) { DeviceRuntime.Current.StartActivity(this, intent, requestCode); }
+        public void StartActivityForResult(Type type, int requestCode) { StartActivityForResult(new Intent(this, type), requestCode); }
+        public void RunOnUiThread(Action action) { DeviceRuntime.Current.Post(action); }
+        public void InvalidateOptionsMenu() { DeviceRuntime.Current.BuildMenu(this); }
+        public void RequestPermissions(string[] permissions, int requestCode) { DeviceRuntime.Current.RequestPermissions(this, permissions, requestCode); }
+        public bool ShouldShowRequestPermissionRationale(string permission) => false;
+    }
+
+    public class ActionBar
+    {
+        public string Title { get; set; }
+        public bool HomeAsUp { get; private set; }
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { HomeAsUp = showHomeAsUp; }
+        public void SetHomeButtonEnabled(bool enabled) { }
+        public void SetDisplayShowHomeEnabled(bool enabled) { }
+        public void SetHomeAsUpIndicator(int resId) { }
+        public void SetHomeAsUpIndicator(Android.Graphics.Drawables.Drawable drawable) { }
+        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable drawable) { }
+        public void SetDisplayShowTitleEnabled(bool enabled) { }
+        public void Hide() { Visible = false; }
+        public void Show() { Visible = true; }
+        public bool Visible { get; private set; } = true;
+    }
+
+    public class Fragment : Java.Lang.Object
+    {
+        internal View RootView;
+        internal bool Created;
+        public Fragment() { }
+        public Activity Activity { get; internal set; }
+        public bool HasOptionsMenu { get; private set; }
+        public bool IsAdded => Activity != null;
+        public bool IsVisible => IsAdded && RootView != null;
+        public View View => RootView;
+        public Bundle Arguments { get; set; }
+        public string Tag { get; internal set; }
+        public virtual FragmentManager FragmentManager => Activity?.FragmentManager;
+        public FragmentManager ChildFragmentManager => FragmentManager;
+        public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
+        public Context Context => Activity;
+        public LayoutInflater LayoutInflater => new LayoutInflater(Activity);
+
+        public void SetHasOptionsMenu(bool hasMenu)
+        {
+            HasOptionsMenu = hasMenu;
+            if (Activity != null)
+                DeviceRuntime.Current.MenuChanged(Activity);
+        }
+
+        public virtual void OnAttach(Context context) { }
+        public virtual void OnCreate(Bundle savedInstanceState) { }
+        public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
+        public virtual void OnViewCreated(View view, Bundle savedInstanceState) { }
+        public virtual void OnActivityCreated(Bundle savedInstanceState) { }
+        public virtual void OnStart() { }
+        public virtual void OnResume() { }
+        public virtual void OnPause() { }
+        public virtual void OnStop() { }
+        public virtual void OnDestroyView() { }
+        public virtual void OnDestroy() { }
+        public virtual void OnDetach() { }
+        public virtual void OnActivityResult(int requestCode, [Android.Runtime.GeneratedEnum] Result resultCode, Intent data) { }
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [Android.Runtime.GeneratedEnum] Permission[] grantResults) { }
+        public virtual void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater) { }
+        public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+        public string GetString(int resId) => Resources.GetString(resId);
+        public void StartActivity(Intent intent) => Activity.StartActivity(intent);
+        public void StartActivityForResult(Intent intent, int requestCode) => DeviceRuntime.Current.StartActivity(Activity, intent, requestCode, this);
+        public void RequestPermissions(string[] permissions, int requestCode) => DeviceRuntime.Current.RequestPermissions(Activity, permissions, requestCode, this);
+    }
+
+    public class FragmentManager : Java.Lang.Object
+    {
+        readonly Activity _activity;
+        /// <summary>Each container's fragment, and the back stack of (container, fragment replaced).</summary>
+        readonly Dictionary<int, Fragment> _shown = new Dictionary<int, Fragment>();
+        readonly List<Fragment> _others = new List<Fragment>();
+        readonly Stack<(int, Fragment, Fragment)> _backStack = new Stack<(int, Fragment, Fragment)>();
+
+        internal FragmentManager(Activity activity) { _activity = activity; }
+
+        internal List<Fragment> All => _shown.Values.Concat(_others).ToList();
+
+        public int BackStackEntryCount => _backStack.Count;
+
+        public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
+
+        public Fragment FindFragmentByTag(string tag) => All.FirstOrDefault(f => f.Tag == tag);
+
+        public Fragment FindFragmentById(int id) => _shown.TryGetValue(id, out var f) ? f : null;
+
+        public bool ExecutePendingTransactions() => true;
+
+        public void PopBackStack() => PopBackStackImmediate();
+
+        public bool PopBackStackImmediate()
+        {
+            if (_backStack.Count == 0)
+                return false;
+            var (container, removed, restored) = _backStack.Pop();
+            Show(container, restored, null, false);
+            return true;
+        }
+
+        internal void Add(Fragment fragment, string tag)
+        {
+            fragment.Tag = tag;
+            Attach(fragment);
+            _others.Add(fragment);
+            fragment.OnResume();
+        }
+
+        internal void Remove(Fragment fragment)
+        {
+            _others.Remove(fragment);
+            foreach (var p in _shown.Where(p => p.Value == fragment).ToList())
+            {
+                Detach(fragment);
+                _shown.Remove(p.Key);
+                (_activity.FindViewById(p.Key) as ViewGroup)?.RemoveAllViews();
+            }
+        }
+
+        void Attach(Fragment fragment)
+        {
+            fragment.Activity = _activity;
+            fragment.OnAttach(_activity);
+            if (!fragment.Created)
+            {
+                fragment.Created = true;
+                fragment.OnCreate(null);
+            }
+        }
+
+        void Detach(Fragment fragment)
+        {
+            fragment.OnPause();
+            fragment.OnStop();
+            fragment.OnDestroyView();
+            fragment.RootView = null;
+        }
+
+        internal void Show(int containerId, Fragment fragment, string tag, bool addToBackStack)
+        {
+            _shown.TryGetValue(containerId, out var old);
+            if (old != null && old != fragment)
+                Detach(old);
+            if (addToBackStack)
+                _backStack.Push((containerId, fragment, old));
+            if (fragment == null)
+            {
+                _shown.Remove(containerId);
+                (_activity.FindViewById(containerId) as ViewGroup)?.RemoveAllViews();
+                return;
+            }
+            if (tag != null)
+                fragment.Tag = tag;
+            _shown[containerId] = fragment;
+            Attach(fragment);
+            var container = _activity.FindViewById(containerId) as ViewGroup;
+            var view = fragment.OnCreateView(new LayoutInflater(_activity), container, null);
+            fragment.RootView = view;
+            if (container != null)
+            {
+                container.RemoveAllViews();
+                if (view != null)
+                    container.AddView(view);
+            }
+            if (view != null)
+                fragment.OnViewCreated(view, null);
+            fragment.OnActivityCreated(null);
+            fragment.OnStart();
+            fragment.OnResume();
+            DeviceRuntime.Current.MenuChanged(_activity);
+        }
+    }
+
+    public class FragmentTransaction : Java.Lang.Object
+    {
+        readonly FragmentManager _manager;
+        readonly List<Action<bool>> _steps = new List<Action<bool>>();
+        bool _backStack;
+
+        internal FragmentTransaction(FragmentManager manager) { _manager = manager; }
+
+        public FragmentTransaction Replace(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
+        public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag)
+        {
+            _steps.Add(back => _manager.Show(containerViewId, fragment, tag, back));
+            return this;
+        }
+        public FragmentTransaction Add(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
+        public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) => Replace(containerViewId, fragment, tag);
+        public FragmentTransaction Add(Fragment fragment, string tag)
+        {
+            _steps.Add(back => _manager.Add(fragment, tag));
+            return this;
+        }
+        public FragmentTransaction Remove(Fragment fragment)
+        {
+            _steps.Add(back => _manager.Remove(fragment));
+            return this;
+        }
+        public FragmentTransaction AddToBackStack(string name) { _backStack = true; return this; }
+        public FragmentTransaction SetTransition(int transit) => this;
+        public FragmentTransaction SetCustomAnimations(int enter, int exit) => this;
+        public FragmentTransaction Show(Fragment fragment) => this;
+        public FragmentTransaction Hide(Fragment fragment) => this;
+
+        public int Commit()
+        {
+            foreach (var step in _steps)
+                step(_backStack);
+            return 0;
+        }
+
+        public int CommitAllowingStateLoss() => Commit();
+        public void CommitNow() => Commit();
+    }
+
+    public class Window
+    {
+        public void SetSoftInputMode(Android.Views.SoftInput mode) { }
+        public void AddFlags(Android.Views.WindowManagerFlags flags) { }
+        public void SetStatusBarColor(Android.Graphics.Color color) { }
+    }
+}
