@@ -5,7 +5,7 @@ namespace BelteVel.Droid {
 	
 	public partial class Resource {
 		
-		public class Id {
+		public partial class Id {
 			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -116,16 +116,16 @@ namespace BottomNavigationBar
             public static int clip_vertical, collapseActionView, contentPanel, custom, customPanel, decor_content_parent, default_activity_button, design_bottom_sheet;
             public static int design_menu_item_action_area, design_menu_item_action_area_stub, design_menu_item_text, design_navigation_view, disableHome, edit_query, end, end_padder;
             public static int enterAlways, enterAlwaysCollapsed, exitUntilCollapsed, expand_activities_button, expanded_menu, fill, fill_horizontal, fill_vertical;
-            public static int home, homeAsUp, icon, ifRoom, image, info, item_touch_helper_previous_elevation, left;
-            public static int line1, line3, listMode, list_item, media_actions, middle, mini, multiply;
-            public static int navigation_header_container, never, none, normal, parallax, parentPanel, pin, progress_circular;
-            public static int progress_horizontal, radio, right, screen, scroll, scrollIndicatorDown, scrollIndicatorUp, scrollView;
-            public static int scrollable, search_badge, search_bar, search_button, search_close_btn, search_edit_frame, search_go_btn, search_mag_icon;
-            public static int search_plate, search_src_text, search_voice_btn, select_dialog_listview, shortcut, showCustom, showHome, showTitle;
-            public static int snackbar_action, snackbar_text, snap, spacer, split_action_bar, src_atop, src_in, src_over;
-            public static int start, status_bar_latest_event_content, submenuarrow, submit_area, tabMode, text, text2, textSpacerNoButtons;
-            public static int text_input_password_toggle, time, title, title_template, top, topPanel, touch_outside, up;
-            public static int useLogo, view_offset_helper, withText, wrap_content;
+            public static int @fixed, home, homeAsUp, icon, ifRoom, image, info, item_touch_helper_previous_elevation;
+            public static int left, line1, line3, listMode, list_item, media_actions, middle, mini;
+            public static int multiply, navigation_header_container, never, none, normal, parallax, parentPanel, pin;
+            public static int progress_circular, progress_horizontal, radio, right, screen, scroll, scrollIndicatorDown, scrollIndicatorUp;
+            public static int scrollView, scrollable, search_badge, search_bar, search_button, search_close_btn, search_edit_frame, search_go_btn;
+            public static int search_mag_icon, search_plate, search_src_text, search_voice_btn, select_dialog_listview, shortcut, showCustom, showHome;
+            public static int showTitle, snackbar_action, snackbar_text, snap, spacer, split_action_bar, src_atop, src_in;
+            public static int src_over, start, status_bar_latest_event_content, submenuarrow, submit_area, tabMode, text, text2;
+            public static int textSpacerNoButtons, text_input_password_toggle, time, title, title_template, top, topPanel, touch_outside;
+            public static int up, useLogo, view_offset_helper, withText, wrap_content;
         }
         public class Integer
         {
