@@ -9,15 +9,14 @@ using Android.Views;
 using Android.Widget;
 using BelteVel.Helper;
 using XamSvg;
-using BelteVel.Interface;
 using BelteVel.Models;
 using BelteVel;
 using Android.Graphics.Drawables;
 using BelteVel.Droid;
 using Android.Support.V7.Widget;
-using ZENVELIX.Mobile.Common.Models;
+using ZW.Mobile.Common.Models;
+using BelteVel.Droid.Helpers;
 using System.Net.Http;
-using BelteVel.Exceptions;
 using BelteVel.APIManager;
 using Java.Interop;
 

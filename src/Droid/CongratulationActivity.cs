@@ -150,7 +150,7 @@ namespace BelteVel.Droid
         [Export("AddChild_Click")]
         public void AddChild_Click(View v)
         {
-            Intent step = new Intent(this, typeof(UIStep1Activity));
+            Intent step = new Intent(this, typeof(CreateIdActivity));
             StartActivityForResult(step, 2);
         }
 

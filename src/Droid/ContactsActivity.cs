@@ -19,7 +19,7 @@ namespace BelteVel.Droid
     /// Lets the parent pick phone contacts, stores them, and passes their numbers on to the SMS
     /// screen.
     /// </summary>
-    [Activity(Label = "ContactsAdapterDemo",ParentActivity =typeof(ShareActivity))]
+    [Activity(Label = "ContactsAdapterDemo",ParentActivity =typeof(AmberHomeActivity))]
     public class ContactsActivity : BaseActivity
     {
         /// <summary>

@@ -9,9 +9,7 @@ using Android.Locations;
 using Android.Gms.Maps.Model;
 using BelteVel.Constants;
 using Android.Runtime;
-using BelteVel.Droid.Network;
 using BelteVel.Droid.Helpers;
-using BelteVel.Services;
 
 using BelteVel.APIManager;
 using BelteVel.DTOs;
@@ -20,8 +18,6 @@ using System.Linq;
 using BelteVel.Models;
 using BelteVel.Droid.Adapter;
 using System.Threading.Tasks;
-using ZENVELIX.Mobile.DataAccess;
-using BelteVel.Droid.Helpers.custom_markers;
 using Android.Support.V7.Widget;
 using Java.Interop;
 
@@ -33,7 +29,7 @@ namespace BelteVel.Droid
     /// Map of recent crimes around the device, filterable by date range and crime type from a
     /// spinner.
     /// </summary>
-    [Activity(Label = "CrimeActivity",ParentActivity =typeof(MarkerActivity))]
+    [Activity(Label = "CrimeActivity",ParentActivity =typeof(AmberHomeActivity))]
     public class CrimeActivity : BaseActivity, IOnMapReadyCallback, ILocationListener
     {
      

@@ -7,7 +7,6 @@ using Android.Content;
 using BelteVel.Helper;
 using System.Threading.Tasks;
 using BelteVel.APIManager;
-using ZENVELIX.Mobile.Common.Models;
 
 namespace BelteVel.Droid
 {

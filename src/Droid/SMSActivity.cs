@@ -7,25 +7,20 @@ using Android.Support.V7.Widget;
 using Android.Views;
 using Android.Widget;
 using BelteVel.Droid.Adapter;
-using BelteVel.Custom;
 using BelteVel.DTOs;
 using Android.Runtime;
 using BelteVel.Models;
-using Android.Transitions;
 using System;
 using System.IO;
 using SQLite;
 using BelteVel.Droid.Helpers;
 
 
-using BelteVel.Droid.GCMPush;
 using BelteVel.APIManager;
 using System.Net.Http.Headers;
 using System.Net.Http;
-using Common.JsonApi;
 using Newtonsoft.Json;
 using Android.Graphics.Pdf;
-using BelteVel.Droid.Service;
 using BelteVel.Constants;
 
 namespace BelteVel.Droid
@@ -82,10 +77,10 @@ namespace BelteVel.Droid
         /// </summary>
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
-            // Goes to ShareActivity whatever the request code or result, so a cancelled send is
+            // Goes to the home screen whatever the request code or result, so a cancelled send is
             // treated like a sent one.
             base.OnActivityResult(requestCode, resultCode, data);
-            var Redirect_SerchActivity = new Intent(this, typeof(ShareActivity));
+            var Redirect_SerchActivity = new Intent(this, typeof(AmberHomeActivity));
             StartActivity(Redirect_SerchActivity);
         }
     }

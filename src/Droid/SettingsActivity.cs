@@ -18,7 +18,7 @@ namespace BelteVel.Droid
     /// Up navigation goes to HomeActivity; the menu_home item below restarts this settings screen
     /// instead.
     /// </summary>
-    [Activity(ParentActivity = typeof(HomeActivity), Label = "SettingsActivity")]
+    [Activity(ParentActivity = typeof(AmberHomeActivity), Label = "SettingsActivity")]
     public class SettingsActivity : BaseActivity
     {
         protected override void OnCreate(Bundle savedInstanceState)

@@ -19,7 +19,7 @@ using Java.Interop;
 
 namespace BelteVel.Droid
 {
-    [Activity(ParentActivity = typeof(MarkerActivity), Label = "SexOffenderActivity")]
+    [Activity(ParentActivity = typeof(AmberHomeActivity), Label = "SexOffenderActivity")]
     public class SexOffenderActivity : BaseActivity, IOnMapReadyCallback, ILocationListener
     {
         private GoogleMap _map;

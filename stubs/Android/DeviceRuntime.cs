@@ -418,7 +418,7 @@ namespace Android
         public string AddToGallery(string imagePath, string name)
         {
             var gallery = Device.Folder(Path.Combine("sdcard", "DCIM", "Gallery"));
-            var target = Path.Combine(gallery, (name ?? Path.GetFileNameWithoutExtension(imagePath)) + Path.GetExtension(imagePath));
+            var target = Path.Combine(gallery, (name ?? Path.GetFileNameWithoutExtension(imagePath)) + " " + (Directory.GetFiles(gallery).Length + 1) + Path.GetExtension(imagePath));
             File.Copy(imagePath, target, true);
             return "content://media/external/images/media/" + Directory.GetFiles(gallery).Length;
         }

@@ -7,7 +7,6 @@ using System;
 using BelteVel.Droid.Constants;
 using BelteVel.Droid.Fragments.Share;
 using BelteVel.Models;
-using BelteVel.Droid.Fragments.Alert;
 
 namespace BelteVel.Droid.Fragments
 {

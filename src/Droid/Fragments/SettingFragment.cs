@@ -9,7 +9,6 @@ using Android.Widget;
 using Android.Graphics;
 using BelteVel.Helpers;
 using BelteVel.Models;
-using BelteVel.Constain;
 using BelteVel.DB;
 using BelteVel.Droid.Fragments;
 

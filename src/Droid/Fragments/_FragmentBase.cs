@@ -7,7 +7,6 @@ using Android.Widget;
 using BelteVel.Droid.Helpers.Extensions;
 using BelteVel.Helper;
 using BelteVel.Models;
-using ZW.Mobile.DataAccess.Services;
 using Android.Support.V7.App;
 using Android.Graphics.Drawables;
 using Android.Text;

@@ -18,7 +18,6 @@ using Newtonsoft.Json;
 using Android.Support.V4.App;
 using BelteVel.Helpers;
 using Android.Media;
-using Android.App.Job;
 
 namespace BelteVel.Droid.Helpers
 {

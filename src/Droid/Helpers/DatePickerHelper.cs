@@ -25,6 +25,10 @@ namespace BelteVel.Droid.Helpers
             IsFutureDateBlock = isFutureDateBlock;
             return frag;
         }
+        public static DatePickerHelper NewInstance(Action<DateTime> onDateSelected)
+        {
+            return NewInstance(onDateSelected, true);
+        }
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
         {
             DateTime currently = DateTime.Now;

@@ -54,11 +54,11 @@ namespace BelteVel.Droid.Helpers
         }
 
         /// <summary>
-        /// Posts one reminder notification that opens ViewIdActivity when tapped.
+        /// Posts one reminder notification that opens the home screen when tapped.
         /// </summary>
         public static void Notiy(Context _context)
         {
-            Intent intent = new Intent(_context, typeof(ViewIdActivity));
+            Intent intent = new Intent(_context, typeof(AmberHomeActivity));
 
             // CancelCurrent drops any earlier PendingIntent with the same request code, so the tap
             // always uses this new Intent.

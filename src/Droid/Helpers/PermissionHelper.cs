@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Support.V4.Content;
 using BelteVel.Droid.Constants;
-using BelteVel.Droid.Fragments.Alert;
 using BelteVel.Droid.Fragments.Share;
 using BelteVel.Models;
 

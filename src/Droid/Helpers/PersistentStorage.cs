@@ -70,6 +70,20 @@ namespace BelteVel.Droid.Helpers
         }
 
         /// <summary>
+        /// The device's id: made once and kept in the default preferences.
+        /// </summary>
+        public string GetDeviceUniqueIdentifier()
+        {
+            var id = GetFromLocalStorage("PSK_DeviceId");
+            if (string.IsNullOrEmpty(id))
+            {
+                id = Guid.NewGuid().ToString("N");
+                SaveToLocalStorage("PSK_DeviceId", id);
+            }
+            return id;
+        }
+
+        /// <summary>
         /// Failures are swallowed, so callers get no sign that a save did not happen.
         /// </summary>
         public void SaveToLocalStorage(string key, string value)

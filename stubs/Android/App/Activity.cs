@@ -144,6 +144,8 @@ namespace Android.App
         public void InvalidateOptionsMenu() { DeviceRuntime.Current.BuildMenu(this); }
         public void RequestPermissions(string[] permissions, int requestCode) { DeviceRuntime.Current.RequestPermissions(this, permissions, requestCode); }
         public bool ShouldShowRequestPermissionRationale(string permission) => false;
+        public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
+            ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
     }
 
     public class ActionBar

@@ -171,6 +171,13 @@ namespace Android.App
         public PendingIntent ContentIntent { get; internal set; }
         public NotificationFlags Flags { get; set; }
         public NotificationDefaults Defaults { get; set; }
+
+        public void SetLatestEventInfo(Context context, string contentTitle, string contentText, PendingIntent contentIntent)
+        {
+            ContentTitle = contentTitle;
+            ContentText = contentText;
+            ContentIntent = contentIntent;
+        }
     }
 
     [Flags]

@@ -79,8 +79,58 @@ namespace Java.Util
     }
 }
 
-namespace Java.Net
+namespace Java.Util
 {
+    public enum CalendarField
+    {
+        Year = 1,
+        Month = 2,
+        DayOfMonth = 5,
+        HourOfDay = 11,
+        Minute = 12,
+        Second = 13
+    }
+
+    /// <summary>A local calendar over milliseconds since 1970.</summary>
+    public class Calendar
+    {
+        System.DateTime _local = System.DateTime.Now;
+
+        public static Calendar Instance => new Calendar();
+
+        public long TimeInMillis
+        {
+            get { return new System.DateTimeOffset(_local).ToUnixTimeMilliseconds(); }
+            set { _local = System.DateTimeOffset.FromUnixTimeMilliseconds(value).LocalDateTime; }
+        }
+
+        public void Set(CalendarField field, int value)
+        {
+            var d = _local;
+            switch (field)
+            {
+                case CalendarField.Year: _local = new System.DateTime(value, d.Month, d.Day, d.Hour, d.Minute, d.Second); break;
+                case CalendarField.Month: _local = new System.DateTime(d.Year, value + 1, d.Day, d.Hour, d.Minute, d.Second); break;
+                case CalendarField.DayOfMonth: _local = new System.DateTime(d.Year, d.Month, value, d.Hour, d.Minute, d.Second); break;
+                case CalendarField.HourOfDay: _local = new System.DateTime(d.Year, d.Month, d.Day, value, d.Minute, d.Second); break;
+                case CalendarField.Minute: _local = new System.DateTime(d.Year, d.Month, d.Day, d.Hour, value, d.Second); break;
+                case CalendarField.Second: _local = new System.DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, value); break;
+            }
+        }
+
+        public int Get(CalendarField field)
+        {
+            switch (field)
+            {
+                case CalendarField.Year: return _local.Year;
+                case CalendarField.Month: return _local.Month - 1;
+                case CalendarField.DayOfMonth: return _local.Day;
+                case CalendarField.HourOfDay: return _local.Hour;
+                case CalendarField.Minute: return _local.Minute;
+                default: return _local.Second;
+            }
+        }
+    }
 }
 
 namespace Java.Interop

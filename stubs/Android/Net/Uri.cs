@@ -1,7 +1,7 @@
 // Stand-in for Android.Net.Uri: a parsed URI string.
 namespace Android.Net
 {
-    public class Uri
+    public class Uri : Java.Lang.Object
     {
         readonly string _text;
 

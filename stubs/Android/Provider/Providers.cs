@@ -107,6 +107,17 @@ namespace Android.Provider
                 /// <summary>Copies the image into the gallery and returns its content URI.</summary>
                 public static string InsertImage(Android.Content.ContentResolver cr, string imagePath, string name, string description) =>
                     DeviceRuntime.Current.AddToGallery(imagePath, name);
+
+                /// <summary>Stores the bitmap as a JPEG in the gallery and returns its content URI.</summary>
+                public static string InsertImage(Android.Content.ContentResolver cr, Android.Graphics.Bitmap source, string title, string description)
+                {
+                    var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".jpg");
+                    using (var stream = File.Create(path))
+                        source.Compress(Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, stream);
+                    var uri = DeviceRuntime.Current.AddToGallery(path, title);
+                    File.Delete(path);
+                    return uri;
+                }
             }
         }
     }

@@ -4,7 +4,6 @@ using Android.Views;
 using Android.Widget;
 using BelteVel.Helper;
 using BelteVel.Droid.Helpers;
-using BelteVel.Droid.Activities;
 using BelteVel.Models;
 using Fragment = Android.Support.V4.App.Fragment;
 using Android.Support.Design.Widget;

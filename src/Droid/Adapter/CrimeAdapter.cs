@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using Android.Content;
+using Android.Graphics;
+using Android.Views;
+using Android.Widget;
+using BelteVel.Droid.Helpers;
+
+namespace BelteVel.Droid.Adapter
+{
+    /// <summary>
+    /// Spinner rows with the item's icon and name; the item's text is its name.
+    /// </summary>
+    public class CrimeAdapter<T> : ArrayAdapter<T> where T : CrimeAttribute
+    {
+        readonly int _layout;
+        readonly List<T> _items;
+
+        public CrimeAdapter(Context context, int layout, List<T> items) : base(context, layout, items)
+        {
+            _layout = layout;
+            _items = items;
+        }
+
+        public override View GetView(int position, View convertView, ViewGroup parent)
+        {
+            var view = LayoutInflater.From(Context).Inflate(_layout, null, false);
+            var item = _items[position];
+            view.FindViewById<TextView>(Resource.Id.rowText).Text = item.name;
+            if (item.imageId != 0)
+            {
+                view.FindViewById<ImageView>(Resource.Id.rowImage).SetImageResource(item.imageId);
+            }
+            return view;
+        }
+
+        public override View GetDropDownView(int position, View convertView, ViewGroup parent)
+        {
+            var view = GetView(position, convertView, parent);
+            if (parent is Spinner spinner && spinner.SelectedItemPosition == position)
+            {
+                view.SetBackgroundColor(Color.DarkRed);
+            }
+            return view;
+        }
+    }
+}
