@@ -7,7 +7,7 @@ namespace BelteVel.Helper
     {
         public static bool CheckEmail(string email)
         {
-            return !string.IsNullOrEmpty(email) && Regex.IsMatch(email, ConstantProperties.REGEX_EMAIL_FORMAT);
+            return !string.IsNullOrEmpty(email) && Regex.IsMatch(email, ConstantProperties.REGEX_EMAIL, RegexOptions.IgnoreCase);
         }
     }
 }

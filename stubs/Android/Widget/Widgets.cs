@@ -31,6 +31,7 @@ namespace Android.Widget
             {
                 var old = _text;
                 var text = value ?? string.Empty;
+                _spans = null;
                 BeforeTextChanged?.Invoke(this, new TextChangedEventArgs(old, 0, old.Length, text.Length));
                 _text = text;
                 Error = null;
@@ -39,10 +40,20 @@ namespace Android.Widget
             }
         }
 
+        SpannableString _spans;
+
         public ISpanned TextFormatted
         {
-            get { return new SpannableString(_text); }
-            set { Text = value?.ToString(); }
+            get { return _spans ?? new SpannableString(_text); }
+            set { Text = value?.ToString(); _spans = value as SpannableString; }
+        }
+
+        /// <summary>A tap on text with clickable spans runs them, as a link tap does.</summary>
+        internal override void OnClicked()
+        {
+            if (_spans != null && MovementMethod != null)
+                foreach (var span in _spans.Spans)
+                    (span.Span as Android.Text.Style.ClickableSpan)?.OnClick(this);
         }
 
         public void SetText(string text, BufferType type) { Text = text; }
