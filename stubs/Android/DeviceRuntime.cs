@@ -136,6 +136,8 @@ namespace Android
             activity.Caller = caller;
             activity.RequestCodeFromCaller = requestCode;
             previous?.RunPause();
+            // Focus belongs to a window: the new activity starts with none, the old keeps its own.
+            _focused = null;
             Stack.Add(activity);
             activity.RunCreate(null);
             if (!activity.IsFinishing)
@@ -174,6 +176,8 @@ namespace Android
         void Remove(Activity activity)
         {
             activity.IsFinishing = true;
+            if (_focused?.Context == activity)
+                _focused = null;
             if (Stack.Remove(activity))
             {
                 activity.RunPause();
