@@ -126,10 +126,10 @@ namespace BelteVel.Droid {
 		public partial class Id {
 
 			// aapt resource value: 0x7f0c0300
-			public const int address1 = 2131493632;
+			public const int Address1 = 2131493632;
 
 			// aapt resource value: 0x7f0c0301
-			public const int Address1 = 2131493633;
+			public const int address1 = 2131493633;
 
 			// aapt resource value: 0x7f0c0302
 			public const int address2 = 2131493634;
@@ -201,10 +201,10 @@ namespace BelteVel.Droid {
 			public const int childrenLayout = 2131493656;
 
 			// aapt resource value: 0x7f0c0319
-			public const int City = 2131493657;
+			public const int city = 2131493657;
 
 			// aapt resource value: 0x7f0c031a
-			public const int city = 2131493658;
+			public const int City = 2131493658;
 
 			// aapt resource value: 0x7f0c031b
 			public const int ContactNumber = 2131493659;
@@ -222,10 +222,10 @@ namespace BelteVel.Droid {
 			public const int dropDownOffenderDistance = 2131493663;
 
 			// aapt resource value: 0x7f0c0320
-			public const int Email = 2131493664;
+			public const int email = 2131493664;
 
 			// aapt resource value: 0x7f0c0321
-			public const int email = 2131493665;
+			public const int Email = 2131493665;
 
 			// aapt resource value: 0x7f0c0322
 			public const int etChildDOBInput = 2131493666;
@@ -345,10 +345,10 @@ namespace BelteVel.Droid {
 			public const int language = 2131493704;
 
 			// aapt resource value: 0x7f0c0349
-			public const int lastName = 2131493705;
+			public const int LastName = 2131493705;
 
 			// aapt resource value: 0x7f0c034a
-			public const int LastName = 2131493706;
+			public const int lastName = 2131493706;
 
 			// aapt resource value: 0x7f0c034b
 			public const int lbChangePassword = 2131493707;
@@ -561,16 +561,16 @@ namespace BelteVel.Droid {
 			public const int txtAddressLine2 = 2131493776;
 
 			// aapt resource value: 0x7f0c0391
-			public const int txtBirthdate = 2131493777;
+			public const int txtbirthDate = 2131493777;
 
 			// aapt resource value: 0x7f0c0392
-			public const int txtbirthDate = 2131493778;
+			public const int txtBirthdate = 2131493778;
 
 			// aapt resource value: 0x7f0c0393
-			public const int txtBloodType = 2131493779;
+			public const int txtbloodType = 2131493779;
 
 			// aapt resource value: 0x7f0c0394
-			public const int txtbloodType = 2131493780;
+			public const int txtBloodType = 2131493780;
 
 			// aapt resource value: 0x7f0c0395
 			public const int txtCall = 2131493781;
@@ -687,10 +687,10 @@ namespace BelteVel.Droid {
 			public const int txthairColor = 2131493818;
 
 			// aapt resource value: 0x7f0c03bb
-			public const int txtHeight = 2131493819;
+			public const int txtheight = 2131493819;
 
 			// aapt resource value: 0x7f0c03bc
-			public const int txtheight = 2131493820;
+			public const int txtHeight = 2131493820;
 
 			// aapt resource value: 0x7f0c03bd
 			public const int txtHospital = 2131493821;

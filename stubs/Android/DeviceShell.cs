@@ -29,6 +29,7 @@ namespace Android
         {
             _ = Device.PersonalFolder;
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             var launcher = appResource.Assembly.GetTypes().First(t => (t.GetCustomAttributes(typeof(ActivityAttribute), false).FirstOrDefault() as ActivityAttribute)?.MainLauncher == true);
             _device.Launch(launcher);
@@ -74,7 +75,14 @@ namespace Android
                             view.Text = line.Substring(line.IndexOf(words[1], 5, StringComparison.Ordinal) + words[1].Length).TrimStart();
                         });
                         break;
-                    case "pick": _device.Run(() => ((AdapterView)View(words[1])).SetSelection(int.Parse(words[2]))); break;
+                    case "pick":
+                        _device.Run(() =>
+                        {
+                            var view = View(words[1]);
+                            if (view is NumberPicker picker) picker.Value = int.Parse(words[2]);
+                            else ((AdapterView)view).SetSelection(int.Parse(words[2]));
+                        });
+                        break;
                     case "row":
                         _device.Run(() =>
                         {
@@ -263,7 +271,7 @@ namespace Android
                 if (text != null) s.Append(' ').Append(text);
                 s.AppendLine();
             }
-            if (view is ViewGroup g && !(view is Spinner))
+            if (view is ViewGroup g && !(view is Spinner) && !(view is NumberPicker))
                 foreach (var child in g.Children)
                     Describe(child, s, name != null || text != null ? depth + 1 : depth);
         }

@@ -22,7 +22,7 @@ namespace Android.Graphics
                 canvas.DrawText(text ?? string.Empty, x, y, font, paint);
         }
 
-        static bool Shown(View v) => v.Visibility == ViewStates.Visible;
+        static bool Laid(View v) => v.Visibility != ViewStates.Gone;
 
         static int Lines(TextView t, float width) =>
             string.IsNullOrEmpty(t.Text) ? 1 : t.Text.Split('\n').Sum(line => Math.Max(1, (int)Math.Ceiling(line.Length * TextSize * 0.55f / Math.Max(40, width))));
@@ -33,13 +33,13 @@ namespace Android.Graphics
 
         static float Measure(View view, float width)
         {
-            if (!Shown(view))
+            if (view == null || !Laid(view))
                 return 0;
             float h;
             switch (view)
             {
                 case LinearLayout l when l.Orientation == Orientation.Horizontal:
-                    var shown = l.Children.Where(Shown).ToList();
+                    var shown = l.Children.Where(Laid).ToList();
                     h = shown.Count == 0 ? 0 : shown.Max(c => Measure(c, width / shown.Count));
                     break;
                 case ViewGroup g:
@@ -58,13 +58,16 @@ namespace Android.Graphics
             return h + view.PaddingTop + view.PaddingBottom;
         }
 
-        internal static void Draw(View view, Canvas canvas) => Draw(view, canvas.Sk, 0, 0, canvas.Sk.LocalClipBounds.Width > 0 ? Math.Min(canvas.Sk.LocalClipBounds.Width, Bitmap.ScreenWidth) : Bitmap.ScreenWidth);
+        /// <summary>Draws the view itself whatever its own visibility, as View.Draw does; its hidden children keep their space.</summary>
+        internal static void Draw(View view, Canvas canvas) => Draw(view, canvas.Sk, 0, 0, canvas.Sk.LocalClipBounds.Width > 0 ? Math.Min(canvas.Sk.LocalClipBounds.Width, Bitmap.ScreenWidth) : Bitmap.ScreenWidth, true);
 
-        static float Draw(View view, SKCanvas canvas, float x, float y, float width)
+        static float Draw(View view, SKCanvas canvas, float x, float y, float width, bool root = false)
         {
-            if (!Shown(view))
+            if (!Laid(view) && !root)
                 return 0;
-            float height = Measure(view, width);
+            float height = Measure(view.Visibility == ViewStates.Gone ? null : view, width);
+            if (view.Visibility != ViewStates.Visible && !root)
+                return height;
             if (view.Background is ColorDrawable cd)
                 using (var p = new SKPaint { Color = cd.Color.Sk })
                     canvas.DrawRect(SKRect.Create(x, y, width, height), p);
@@ -72,7 +75,7 @@ namespace Android.Graphics
             switch (view)
             {
                 case LinearLayout l when l.Orientation == Orientation.Horizontal:
-                    var shown = l.Children.Where(Shown).ToList();
+                    var shown = l.Children.Where(Laid).ToList();
                     for (int i = 0; i < shown.Count; i++)
                         Draw(shown[i], canvas, left + i * width / shown.Count, top, width / shown.Count);
                     break;

@@ -267,8 +267,19 @@ namespace Android.Widget
 
         public event EventHandler<ValueChangeEventArgs> ValueChanged;
 
-        public int MinValue { get; set; }
-        public int MaxValue { get; set; }
+        int _min, _max;
+
+        public int MinValue
+        {
+            get { return _min; }
+            set { _min = value; if (_value < _min) Value = _min; }
+        }
+
+        public int MaxValue
+        {
+            get { return _max; }
+            set { _max = value; if (_value > _max) Value = _max; }
+        }
         public bool WrapSelectorWheel { get; set; } = true;
         public string[] DisplayedValues { get; set; }
         public DescendantFocusability DescendantFocusability { get; set; }
