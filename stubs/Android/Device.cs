@@ -32,14 +32,17 @@ namespace Android
             return path;
         }
 
-        /// <summary>The app's personal folder; HOME points here as Android gives an app its own.</summary>
+        /// <summary>
+        /// The app's personal folder. HOME points at the app's own folder, as Android gives an app its
+        /// own, and .NET finds the personal folder (SpecialFolder.Personal) as HOME/Documents.
+        /// </summary>
         public static string PersonalFolder
         {
             get
             {
-                var path = Folder("files");
-                Environment.SetEnvironmentVariable("HOME", path);
-                return path;
+                var home = Folder("app");
+                Environment.SetEnvironmentVariable("HOME", home);
+                return Folder(Path.Combine("app", "Documents"));
             }
         }
     }

@@ -199,9 +199,8 @@ namespace BelteVel.Droid.Fragments
         {
             // A soft delete: the row is marked deleted and saved, not removed.
             child.IsDeleted = true;
-            // The save is not awaited, so the reload below may still read the child before the
-            // change is stored.
-            DB.FendaLixDatabase.Current.SaveItemAsync(child);
+            // The save finishes before the reload below reads the children again.
+            DB.FendaLixDatabase.Current.SaveItemAsync(child).Wait();
 
             // Rebuilds the adapter from a fresh query rather than removing the single row.
             LoadChildren(view, GetChildren(view));
