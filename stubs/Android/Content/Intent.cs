@@ -72,8 +72,9 @@ namespace Android.Content
 
         public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
         public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
-        public Intent SetType(string type) { Type = type; return this; }
-        public Intent SetData(Android.Net.Uri data) { Data = data; return this; }
+        /// <summary>As on Android, setting the type clears the data and setting the data clears the type.</summary>
+        public Intent SetType(string type) { Type = type; Data = null; return this; }
+        public Intent SetData(Android.Net.Uri data) { Data = data; Type = null; return this; }
         public Intent SetDataAndType(Android.Net.Uri data, string type) { Data = data; Type = type; return this; }
         public Intent SetAction(string action) { Action = action; return this; }
         public Intent AddCategory(string category) { Categories.Add(category); return this; }

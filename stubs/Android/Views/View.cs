@@ -116,18 +116,26 @@ namespace Android.Views
 
         internal virtual void OnClicked() { }
 
+        /// <summary>
+        /// Runs the [Export] method named by android:onClick: the activity's, else that of the shown
+        /// fragment whose view holds this one (where the app's fragments declare theirs).
+        /// </summary>
         void InvokeOnClick()
         {
-            for (var type = Context.GetType(); type != null; type = type.BaseType)
-            {
-                var method = type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-                    .FirstOrDefault(m => m.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name == OnClickMethod);
-                if (method != null)
+            var targets = new List<object> { Context };
+            if (Context is Android.App.Activity activity)
+                targets.AddRange(activity.Fragments.All.Where(f => f.View != null && f.View.All().Contains(this)));
+            foreach (var target in targets)
+                for (var type = target.GetType(); type != null; type = type.BaseType)
                 {
-                    method.Invoke(Context, new object[] { this });
-                    return;
+                    var method = type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                        .FirstOrDefault(m => m.GetCustomAttribute<Java.Interop.ExportAttribute>()?.Name == OnClickMethod);
+                    if (method != null)
+                    {
+                        method.Invoke(target, new object[] { this });
+                        return;
+                    }
                 }
-            }
             throw new InvalidOperationException("Could not find method " + OnClickMethod + "(View) in the activity " + Context.GetType().Name + " for android:onClick");
         }
 
