@@ -8,7 +8,7 @@ namespace BelteVel.Tests
     /// <summary>Jobs 6 to 8 on the device: create, view, edit, delete and save child IDs.</summary>
     public class ChildIdTests
     {
-        static ParentModel Home(int imperialMetric = 1)
+        internal static ParentModel Home(int imperialMetric = 1)
         {
             var parent = TestServer.SignedInParent();
             IdentityModel.Current.ImperialMetric = imperialMetric;
@@ -24,7 +24,7 @@ namespace BelteVel.Tests
         };
 
         /// <summary>Creates a child through the steps, with the fingerprint skipped and one guardian.</summary>
-        static string CreateChild(string first, params string[] measures)
+        internal static string CreateChild(string first, params string[] measures)
         {
             TestDevice.Do("tap tabCreateId", "type etChildFirstName " + first, "type etChildLastName Lee", "menu menu_next_step",
                 "tap etChildDOBInput", "date 2019-05-04", "pick spnEyeColorInput 7", "type etOtherEyeColorInput Violet",
