@@ -35,7 +35,10 @@ namespace Android
         public (Activity Activity, Fragment Fragment, int RequestCode, Intent Intent)? PendingResult;
         /// <summary>A pending permission question.</summary>
         public (Activity Activity, Fragment Fragment, string[] Permissions, int RequestCode)? PendingPermission;
-        readonly HashSet<string> _granted = new HashSet<string>();
+        /// <summary>Granted permissions, kept in the device's data folder as Android keeps them.</summary>
+        HashSet<string> _grantedSet;
+        HashSet<string> _granted => _grantedSet ??= File.Exists(PermissionsFile) ? new HashSet<string>(File.ReadAllLines(PermissionsFile)) : new HashSet<string>();
+        static string PermissionsFile => Path.Combine(Device.Home, "permissions.txt");
         readonly BlockingCollection<Action> _queue = new BlockingCollection<Action>();
         int _pending;
         Thread _uiThread;
@@ -320,8 +323,11 @@ namespace Android
             var (activity, fragment, permissions, code) = PendingPermission.Value;
             PendingPermission = null;
             if (allow)
+            {
                 foreach (var p in permissions)
                     _granted.Add(p);
+                File.WriteAllLines(PermissionsFile, _granted);
+            }
             Post(() => Answer(activity, fragment, permissions, code, allow));
             return true;
         }

@@ -254,7 +254,8 @@ namespace Android.App
 
         internal void Remove(Fragment fragment)
         {
-            _others.Remove(fragment);
+            if (_others.Remove(fragment))
+                fragment.Created = false;
             foreach (var p in _shown.Where(p => p.Value == fragment).ToList())
             {
                 Detach(fragment);
@@ -274,12 +275,16 @@ namespace Android.App
             }
         }
 
+        /// <summary>A fragment taken out of its container without a back stack entry is destroyed, as on Android.</summary>
         void Detach(Fragment fragment)
         {
             fragment.OnPause();
             fragment.OnStop();
             fragment.OnDestroyView();
             fragment.RootView = null;
+            fragment.OnDestroy();
+            fragment.OnDetach();
+            fragment.Created = false;
         }
 
         internal void Show(int containerId, Fragment fragment, string tag, bool addToBackStack)
@@ -349,15 +354,20 @@ namespace Android.App
         public FragmentTransaction Show(Fragment fragment) => this;
         public FragmentTransaction Hide(Fragment fragment) => this;
 
+        /// <summary>As on Android, a commit runs later on the UI thread, once the current work is done.</summary>
         public int Commit()
         {
-            foreach (var step in _steps)
-                step(_backStack);
+            DeviceRuntime.Current.Post(CommitNow);
             return 0;
         }
 
         public int CommitAllowingStateLoss() => Commit();
-        public void CommitNow() => Commit();
+
+        public void CommitNow()
+        {
+            foreach (var step in _steps)
+                step(_backStack);
+        }
     }
 
     public class Window

@@ -222,7 +222,7 @@ namespace BelteVel.Droid.Fragments.Maps
 
         /// <summary>
         /// fromDate and toDate equal to DateTime.MinValue skip that bound. A crimeType of null,
-        /// empty or "all" in any casing skips the type filter.
+        /// empty or starting with "all" in any casing ("All Crime Type") skips the type filter.
         /// </summary>
         private async Task SetupMapIfNeeded(DateTime? fromDate,DateTime? toDate, String crimeType)
         {
@@ -266,7 +266,7 @@ namespace BelteVel.Droid.Fragments.Maps
                     }
                   
 
-                    if(!String.IsNullOrEmpty(crimeType) && crimeType.ToLower() != "all")
+                    if(!String.IsNullOrEmpty(crimeType) && !crimeType.ToLower().StartsWith("all"))
                     {
                         // The match ignores case. For example, "THEFT" from the spinner matches
                         // the type "Theft".
