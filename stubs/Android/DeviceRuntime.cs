@@ -64,6 +64,15 @@ namespace Android
 
         bool OnUiThread => Thread.CurrentThread == _uiThread;
 
+        /// <summary>Activity.RunOnUiThread: at once when already on the UI thread, else queued.</summary>
+        public void RunOnUiThread(Action action)
+        {
+            if (OnUiThread)
+                action();
+            else
+                Post(action);
+        }
+
         /// <summary>Runs an action on the UI thread and waits for it and for all the work it starts to settle.</summary>
         public void Run(Action action)
         {

@@ -71,6 +71,7 @@ namespace Android
                         _device.Run(() =>
                         {
                             var view = (TextView)View(words[1]);
+                            if (!view.Enabled) throw new InvalidOperationException(words[1] + " is disabled");
                             view.RequestFocus();
                             view.Text = line.Substring(line.IndexOf(words[1], 5, StringComparison.Ordinal) + words[1].Length).TrimStart();
                         });

@@ -9,6 +9,7 @@ using Android.Widget;
 namespace BelteVel.Droid.Helpers
 {
     [BroadcastReceiver(Enabled = true)]
+    [IntentFilter(new[] { ConnectivityManager.ConnectivityAction })]
     public class NetworkConnectivityHelper : BroadcastReceiver
     {
         /// <summary>

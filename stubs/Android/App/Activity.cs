@@ -140,7 +140,7 @@ namespace Android.App
         public void SetResult(Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
         public void StartActivityForResult(Intent intent, int requestCode) { DeviceRuntime.Current.StartActivity(this, intent, requestCode); }
         public void StartActivityForResult(Type type, int requestCode) { StartActivityForResult(new Intent(this, type), requestCode); }
-        public void RunOnUiThread(Action action) { DeviceRuntime.Current.Post(action); }
+        public void RunOnUiThread(Action action) { DeviceRuntime.Current.RunOnUiThread(action); }
         public void InvalidateOptionsMenu() { DeviceRuntime.Current.BuildMenu(this); }
         public void RequestPermissions(string[] permissions, int requestCode) { DeviceRuntime.Current.RequestPermissions(this, permissions, requestCode); }
         public bool ShouldShowRequestPermissionRationale(string permission) => false;
