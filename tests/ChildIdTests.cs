@@ -129,7 +129,14 @@ namespace BelteVel.Tests
             var jpeg = photo.Split('\n').Single(l => l.StartsWith("outbox:")).Split("/root").Last().Split(' ')[0];
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(jpeg).Take(2));
             Assert.NotEmpty(Directory.GetFiles(Path.Combine(Android.Device.Home, "sdcard", "DCIM", "Gallery")));
+
+            TestDevice.Do("menu nav_Settings", "tap switchImpericalMetric", "back");
+            var remade = Outbox(TestDevice.Do("tap btnSaveToFile"));
+            Assert.NotEqual(pdf, remade);
+            Assert.Contains("18.14 Kgs", PdfText(remade));
         }
+
+        static string Outbox(string screen) => screen.Split('\n').Single(l => l.StartsWith("outbox: android.intent.action.VIEW")).Split("/root").Last().Split(' ')[0];
 
         static string PdfText(string path)
         {
