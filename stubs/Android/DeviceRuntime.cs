@@ -49,12 +49,17 @@ namespace Android
 
         // ---- the UI thread -------------------------------------------------------------------------------
 
+        /// <summary>The UI thread's context: continuations come back to the queue, and running async void handlers are counted.</summary>
         class UiContext : SynchronizationContext
         {
             public override void Post(SendOrPostCallback d, object state) => DeviceRuntime.Current.Post(() => d(state));
             public override void Send(SendOrPostCallback d, object state) => DeviceRuntime.Current.Run(() => d(state));
             public override SynchronizationContext CreateCopy() => this;
+            public override void OperationStarted() => Interlocked.Increment(ref DeviceRuntime.Current._running);
+            public override void OperationCompleted() => Interlocked.Decrement(ref DeviceRuntime.Current._running);
         }
+
+        int _running;
 
         public void Post(Action action)
         {
@@ -108,7 +113,21 @@ namespace Android
 
         public readonly List<Exception> Errors = new List<Exception>();
 
-        /// <summary>Waits until the UI queue is empty and stays so (background tasks post back to it).</summary>
+        /// <summary>Pool threads running work now (a background task of the app's, such as an HTTP call, holds one).</summary>
+        public static int BusyWorkers()
+        {
+            ThreadPool.GetAvailableThreads(out var available, out _);
+            ThreadPool.GetMaxThreads(out var max, out _);
+            return max - available;
+        }
+
+        /// <summary>Pool threads already busy before the user's command, set by the shell.</summary>
+        public int IdleBaseline = int.MaxValue;
+
+        /// <summary>
+        /// Waits until the UI queue is empty, no async handler is still running, no background work the
+        /// command started is left, and it stays so.
+        /// </summary>
         public void WaitIdle(int timeoutMs = 30000)
         {
             var until = DateTime.UtcNow.AddMilliseconds(timeoutMs);
@@ -116,7 +135,8 @@ namespace Android
             while (DateTime.UtcNow < until && quiet < 5)
             {
                 Thread.Sleep(20);
-                quiet = Volatile.Read(ref _pending) == 0 && ThreadPool.PendingWorkItemCount == 0 ? quiet + 1 : 0;
+                quiet = Volatile.Read(ref _pending) == 0 && Volatile.Read(ref _running) == 0 && ThreadPool.PendingWorkItemCount == 0
+                    && BusyWorkers() <= IdleBaseline ? quiet + 1 : 0;
             }
         }
 

@@ -59,6 +59,7 @@ namespace Android
         /// <summary>Runs one command; an error in it is shown and the device goes on.</summary>
         public void Execute(string line)
         {
+            _device.IdleBaseline = DeviceRuntime.BusyWorkers();
             var words = Split(line);
             string Rest(int from) => string.Join(" ", words.Skip(from));
             try
