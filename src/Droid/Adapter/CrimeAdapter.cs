@@ -12,19 +12,14 @@ namespace BelteVel.Droid.Adapter
     /// </summary>
     public class CrimeAdapter<T> : ArrayAdapter<T> where T : CrimeAttribute
     {
-        readonly int _layout;
-        readonly List<T> _items;
-
         public CrimeAdapter(Context context, int layout, List<T> items) : base(context, layout, items)
         {
-            _layout = layout;
-            _items = items;
         }
 
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var view = LayoutInflater.From(Context).Inflate(_layout, null, false);
-            var item = _items[position];
+            var view = LayoutInflater.From(Context).Inflate(_resource, null, false);
+            var item = GetItem(position);
             view.FindViewById<TextView>(Resource.Id.rowText).Text = item.name;
             if (item.imageId != 0)
             {

@@ -77,7 +77,6 @@ namespace Android.App
         public bool IsFinishing { get; internal set; }
         public bool IsDestroyed { get; internal set; }
         public Application Application => (Application)Application.Context;
-        public override LayoutInflater LayoutInflater => new LayoutInflater(this);
         public MenuInflater MenuInflater => new MenuInflater(this);
         public FragmentManager FragmentManager => Fragments;
         public Window Window { get; } = new Window();

@@ -270,8 +270,4 @@ namespace Android.App
         public virtual void OnDestroy() { }
         public virtual IBinder OnBind(Intent intent) => null;
     }
-
-    public interface IBinder
-    {
-    }
 }

@@ -25,6 +25,10 @@ namespace Android.OS
         public bool IsEmpty => Values.Count == 0;
     }
 
+    public interface IBinder
+    {
+    }
+
     public enum BuildVersionCodes
     {
         Kitkat = 19,

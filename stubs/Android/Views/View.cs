@@ -94,7 +94,7 @@ namespace Android.Views
         public int PaddingTop { get; private set; }
         public int PaddingRight { get; private set; }
         public int PaddingBottom { get; private set; }
-        public IBinder WindowToken => null;
+        public Android.OS.IBinder WindowToken => null;
         public Resources Resources => Resources.System;
 
         public event EventHandler Click;
@@ -217,10 +217,6 @@ namespace Android.Views
             public MotionEvent Event { get; }
             public bool Handled { get; set; } = true;
         }
-    }
-
-    public interface IBinder
-    {
     }
 
     public class MotionEvent : Java.Lang.Object
@@ -398,7 +394,7 @@ namespace Android.Views.InputMethods
 
     public class InputMethodManager : Java.Lang.Object
     {
-        public bool HideSoftInputFromWindow(Android.Views.IBinder windowToken, HideSoftInputFlags flags) => true;
+        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags) => true;
         public void ShowSoftInput(View view, int flags) { }
     }
 }
