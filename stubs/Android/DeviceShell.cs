@@ -56,7 +56,7 @@ namespace Android
         static List<string> Split(string line) =>
             Regex.Matches(line, "\"([^\"]*)\"|(\\S+)").Select(m => m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value).ToList();
 
-        /// <summary>Runs one command; an error in it is shown and the device goes on.</summary>
+        /// <summary>Runs one command (each on the UI thread through DeviceRuntime.Run, which waits until the app is idle); an error in it is shown and the device goes on.</summary>
         public void Execute(string line)
         {
             _device.IdleBaseline = DeviceRuntime.BusyWorkers();
@@ -160,7 +160,6 @@ namespace Android
                     e = e.InnerException;
                 _out.WriteLine("! " + e.Message);
             }
-            _device.WaitIdle();
         }
 
         View View(string idName)
@@ -255,7 +254,6 @@ namespace Android
 
         void Print()
         {
-            _device.WaitIdle();
             _out.Write(Screen());
             _out.Flush();
         }
