@@ -1,8 +1,9 @@
 using System.Text.Json;
 using BelteVel.APIManager;
-using BelteVel.DB;
 using BelteVel.DependencyService;
+using BelteVel.Droid.Helpers;
 using BelteVel.Models;
+using BelteVel.Models.Enums;
 using Xunit;
 
 namespace BelteVel.Tests
@@ -22,6 +23,8 @@ namespace BelteVel.Tests
             var updated = TestDevice.Do("tap btnEdit", "type firstName Robin", "type city Tacoma", "tap btnUpdateParentProfile");
             Assert.Contains("toast: Profile has been updated successfully", updated);
             Assert.Equal("Robin", IdentityModel.Current.Parent.FirstName);
+            Assert.Equal(AccountStatus.ACTIVE, IdentityModel.Current.Status);
+            Assert.NotNull(IdentityModel.Current.Parent.MapToAssociateId);
             Assert.Equal("Tacoma", new UserApi().GetUserInfoWithAddress().Result.Result.City);
 
             Assert.Contains("firstName EditText \"\" hint \"First name\" error \"This field is required\"", TestDevice.Do("tap btnEdit", "type firstName", "tap btnUpdateParentProfile"));
@@ -37,7 +40,7 @@ namespace BelteVel.Tests
             Assert.Contains("toast: Push Notification is off", TestDevice.Do("tap switchSendPush"));
             Assert.False(IdentityModel.Current.IsSendPush);
             Assert.Contains("toast: Metric", TestDevice.Do("tap switchImpericalMetric"));
-            Assert.False(FendaLixDatabase.Current.GetSettingByParentID(parent.ParentId).Result.ImperialMetric);
+            Assert.False(new PersistentStorage().GetFromLocalStorage<IdentityModel>("PSK_Identity").isImperialMetric);
             Assert.Contains("spinner_cms NumberPicker", TestDevice.Do("tap tabCreateId", "type etChildFirstName Kai", "type etChildLastName Lee", "menu menu_next_step"));
 
             TestDevice.Do("tap tabHome", "menu nav_Settings");
@@ -105,12 +108,12 @@ namespace BelteVel.Tests
         [InlineData("start ViewPushNotificationActivity", "message TextView")]
         [InlineData("start SettingsActivity", "txtVersion TextView \"1.0\"")]
         [InlineData("start SexOffenderActivity", "crimeMileSpinner Spinner")]
-        [InlineData("start CrimeActivity", "CrimeTypeSpinner Spinner")]
+        [InlineData("start CrimeActivity|location 47.6062 -122.3321|tap btnSearchCrime", "icon theft1")]
         [InlineData("network", "toast: Activated")]
         public void OtherScreens_OpenAsFarAsTheirCodeAllows(string command, string expected)
         {
             ChildIdTests.Home();
-            Assert.Contains(expected, TestDevice.Do(command));
+            Assert.Contains(expected, TestDevice.Do(command.Split('|')));
         }
     }
 }

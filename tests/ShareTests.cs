@@ -54,6 +54,10 @@ namespace BelteVel.Tests
 
             var sms = Outbox(TestDevice.Do("type searchBar", "row my_recycler_view 0 chkSelectContact", "row my_recycler_view 2 chkSelectContact", "menu nav_Shared_Next"));
             Assert.Contains("data=smsto:2065550122;1-206-555-0111;", sms);
+
+            TestDevice.Do("tap tabHome", "tap btnShareId", "tap imgText", "row my_recycler_view 1 chkSelectContact", "menu nav_Shared_Next", "result ok");
+            TestDevice.Do("tap tabHome", "tap btnShareId", "tap imgText", "row my_recycler_view 0 chkSelectContact", "menu nav_Shared_Next", "result ok");
+            Assert.All(new[] { "2065550122", "2065550133", "+1-206-555-0111" }, n => Assert.NotNull(FendaLixDatabase.Current.GetContactsByNumber(n).Result));
         }
 
         static string[] Names(string screen) =>

@@ -142,7 +142,11 @@ namespace BelteVel.DB
                 if (con != null)
                 {
                     if (!con.IsContactsPushedToSoldazo)
+                    {
+                        // The stored row is updated; the device contact's Id is the contacts provider's.
+                        contact.Id = con.Id;
                         retVal = UpdateAsync(contact);
+                    }
                 }
                 else
                     retVal = InsertAsync(contact);

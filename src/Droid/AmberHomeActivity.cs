@@ -120,6 +120,7 @@ namespace BelteVel.Droid
         public void ReplaceFragment(_FragmentBase fragment, bool addToStack)
         {
             searchBar.Visibility = ViewStates.Gone;
+            ((EditText)searchBar).Text = "";
             CurrentFragment = fragment;
             FragmentManager.BeginTransaction().Replace(Resource.Id.fragmentContainer, fragment).Commit();
         }

@@ -111,6 +111,7 @@ namespace BelteVel.Droid
 
                 FragmentTransaction fragTx = FragmentManager.BeginTransaction();
                 _mapFragment = MapFragment.NewInstance(mapOptions);
+                fragTx.Add(Resource.Id.map, _mapFragment, "map");
                 fragTx.Commit();
             }
             _mapFragment.GetMapAsync(this);

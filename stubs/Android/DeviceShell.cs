@@ -98,9 +98,10 @@ namespace Android
                     case "menu":
                         _device.Run(() =>
                         {
-                            var item = _device.Top.Menu?.FindItem(Resources.IdOf("Id", words[1]));
+                            var top = _device.Top ?? throw new InvalidOperationException("No activity is open");
+                            var item = top.Menu?.FindItem(Resources.IdOf("Id", words[1]));
                             if (item == null || !item.IsVisible) throw new InvalidOperationException("No menu item " + words[1]);
-                            _device.Top.OnOptionsItemSelected(item);
+                            top.OnOptionsItemSelected(item);
                         });
                         break;
                     case "up": _device.Run(Up); break;

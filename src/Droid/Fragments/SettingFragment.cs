@@ -75,8 +75,8 @@ namespace BelteVel.Droid.Fragments
         }
 
         /// <summary>
-        /// A checked switch means imperial (1), unchecked means metric (2); the stored bool
-        /// isImperialMetric is what gets persisted.
+        /// A checked switch means imperial (1), unchecked means metric (2); the identity is saved
+        /// so the choice lasts past a restart.
         /// </summary>
         private void SwtImpericalMetic_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
         {
@@ -90,6 +90,7 @@ namespace BelteVel.Droid.Fragments
                 IdentityModel.Current.ImperialMetric = 2;
                 Toast.MakeText(this.MainActivity, "Metric", ToastLength.Long).Show();
             }
+            IdentityModel.Current.Save();
             var savefrom = new SettingModel()
             {
                 ParentID = IdentityModel.Current.Parent.ParentId,

@@ -1,6 +1,7 @@
 // The device's plain rendering: views are stacked top to bottom at the screen's width (a horizontal LinearLayout shares
 // its width among its children); each draws its background, its text or its bitmap.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Android.Graphics.Drawables;
 using Android.Views;
@@ -17,15 +18,35 @@ namespace Android.Graphics
 
         internal static void Text(SKCanvas canvas, string text, float x, float y, Color color, float size, bool bold)
         {
-            using (var font = new SKFont(SKTypeface.FromFamilyName(null, bold ? SKFontStyle.Bold : SKFontStyle.Normal), size))
+            using (var font = Font(bold, size))
             using (var paint = new SKPaint { Color = color.Sk, IsAntialias = true })
                 canvas.DrawText(text ?? string.Empty, x, y, font, paint);
         }
 
+        static SKFont Font(bool bold, float size) => new SKFont(SKTypeface.FromFamilyName(null, bold ? SKFontStyle.Bold : SKFontStyle.Normal), size);
+
         static bool Laid(View v) => v.Visibility != ViewStates.Gone;
 
-        static int Lines(TextView t, float width) =>
-            string.IsNullOrEmpty(t.Text) ? 1 : t.Text.Split('\n').Sum(line => Math.Max(1, (int)Math.Ceiling(line.Length * TextSize * 0.55f / Math.Max(40, width))));
+        /// <summary>The text's lines as drawn: each line broken at the last space that fits the width, or mid-word when none does.</summary>
+        static List<string> Wrap(TextView t, float width)
+        {
+            var pieces = new List<string>();
+            width -= t.PaddingLeft + t.PaddingRight + 4;
+            using (var font = Font(t.Typeface?.Style == TypefaceStyle.Bold, TextSize))
+                foreach (var line in (t.Text ?? string.Empty).Split('\n'))
+                {
+                    var rest = line;
+                    do
+                    {
+                        int n = Math.Min(rest.Length, Math.Max(1, font.BreakText(rest, width)));
+                        if (n < rest.Length && rest.LastIndexOf(' ', n) > 0)
+                            n = rest.LastIndexOf(' ', n) + 1;
+                        pieces.Add(rest.Substring(0, n).TrimEnd());
+                        rest = rest.Substring(n);
+                    } while (rest.Length > 0);
+                }
+            return pieces;
+        }
 
         static float ImageHeight(Bitmap b, float width) => b == null ? 0 : Math.Min(MaxImageHeight, b.Height * Math.Min(1, width / b.Width));
 
@@ -46,7 +67,7 @@ namespace Android.Graphics
                     h = g.Children.Sum(c => Measure(c, width));
                     break;
                 case TextView t:
-                    h = Lines(t, width) * LineHeight + 6;
+                    h = Wrap(t, width).Count * LineHeight + 6;
                     break;
                 case ImageView i:
                     h = ImageHeight((i.Drawable as BitmapDrawable)?.Bitmap, width);
@@ -85,7 +106,7 @@ namespace Android.Graphics
                     break;
                 case TextView t:
                     var bold = t.Typeface?.Style == TypefaceStyle.Bold;
-                    foreach (var line in (t.Text ?? string.Empty).Split('\n'))
+                    foreach (var line in Wrap(t, width))
                     {
                         top += LineHeight;
                         Text(canvas, line, left + 2, top - 6, t.CurrentTextColor, TextSize, bold);

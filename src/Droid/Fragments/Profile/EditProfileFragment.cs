@@ -129,7 +129,7 @@ namespace BelteVel.Droid.Fragments.Profile
             if (ValidationHelper1.onSaveValidation(new EditText[] { _userName, _email, _firstName, _lastName }, errorDrawable))
             {
                 // Preparing request parameter and sending request to server
-                var parent = new ParentModel();
+                var parent = IdentityModel.Current.Parent;
                 var userName = _userName.Text;
                 var email = _email.Text;
                 var firstName = _firstName.Text;
