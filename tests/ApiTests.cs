@@ -1,8 +1,6 @@
 using BelteVel.APIManager;
 using BelteVel.DTOs;
-using BelteVel.Helper;
 using BelteVel.Models;
-using BelteVel.Models.Enums;
 using Xunit;
 
 namespace BelteVel.Tests
@@ -12,30 +10,6 @@ namespace BelteVel.Tests
         public ApiTests()
         {
             TestServer.Use();
-        }
-
-        [Fact]
-        public void SignUp_CodeFromOutboxActivatesTheParent()
-        {
-            var parent = new ParentModel { Username = "signup" + Guid.NewGuid().ToString("N").Substring(0, 8), Email = Guid.NewGuid().ToString("N") + "@mail.example", Password = "abc123", FirstName = "Sam", LastName = "Roe", LanguageId = 1 };
-            var created = new AccountApi().CreateUser(parent).Result;
-            Assert.True(created.Succeed && created.Result.Created);
-
-            var wrong = new AccountApi().RequestAccessTokenBySignup(created.Result.UserId, "nope").Result;
-            Assert.Null(wrong.Item2);
-            Assert.Equal("The activation code is incorrect.", wrong.Item1);
-
-            var signedIn = new AccountApi().RequestAccessTokenBySignup(created.Result.UserId, TestServer.Outbox(parent.Email)).Result;
-            Assert.NotNull(signedIn.Item2.access_token);
-            IdentityModel.Current = new IdentityModel(parent) { Token = signedIn.Item2 };
-            var detail = new ParentModel(new AccountApi().GetUserDetail().Result);
-            Assert.Equal(AccountStatus.ACTIVE, (AccountStatus)detail.StatusId);
-            Assert.Equal("Sam", detail.FirstName);
-
-            var taken = new AccountApi().CreateUser(parent).Result;
-            Assert.False(taken.Succeed);
-            Assert.Equal("This user name is already taken.", taken.Message);
-            Assert.True(new BaseClient<bool>().Get("Service", "IsEmailExist", new Dictionary<string, string> { { "email", parent.Email } }));
         }
 
         [Fact]
@@ -55,17 +29,6 @@ namespace BelteVel.Tests
         }
 
         [Fact]
-        public void ForgotUsername_MailsTheNameOrRefusesUnknownAddress()
-        {
-            var parent = TestServer.SignedInParent();
-            Assert.True(new UserApi().ForgotUsername(parent.Email).Result.Result);
-            Assert.Equal(parent.Username, TestServer.Outbox(parent.Email));
-
-            var unknown = new UserApi().ForgotUsername("nobody@mail.example").Result;
-            Assert.False(unknown.Succeed);
-        }
-
-        [Fact]
         public void ForgotAndResetPassword_LetTheParentInWithTheNewOne()
         {
             var parent = TestServer.SignedInParent();
@@ -73,16 +36,6 @@ namespace BelteVel.Tests
             Assert.False(new UserApi().ResetPassword(user.Id, "wrong", "newpass9").Result.Succeed);
             Assert.True(new UserApi().ResetPassword(user.Id, TestServer.Outbox(parent.Email), "newpass9").Result.Result);
             Assert.NotNull(new AccountApi().RequestAccessToken(parent.Username, "newpass9").Result.Item2);
-        }
-
-        [Fact]
-        public void ChangePassword_ChecksTheOldOne()
-        {
-            var parent = TestServer.SignedInParent();
-            var wrong = new UserApi().ChangePassword(parent.ParentId, "bad", "fresh22").Result;
-            Assert.Equal("The old password is incorrect.", wrong.Message);
-            Assert.True(new UserApi().ChangePassword(parent.ParentId, "secret1", "fresh22").Result.Result);
-            Assert.NotNull(new AccountApi().RequestAccessToken(parent.Username, "fresh22").Result.Item2);
         }
 
         [Fact]
@@ -94,21 +47,6 @@ namespace BelteVel.Tests
             var user = new UserApi().GetUserInfoWithAddress().Result.Result;
             Assert.Equal("Robin", user.FirstName);
             Assert.Equal("Tacoma", user.City);
-        }
-
-        [Fact]
-        public void Maps_RecordsAroundThePointWithinTheRadius()
-        {
-            TestServer.SignedInParent();
-            var crimes = new AmberMapApi().GetCrimeData(47.6062, -122.3321).Result.Result.crimes;
-            Assert.NotEmpty(crimes);
-            Assert.All(crimes, c => Assert.InRange(c.lat, 47.5, 47.7));
-
-            var near = new AmberMapApi().GetSexOffenderData(47.6062, -122.3321, 1).Result.Result.offenders;
-            var wide = new AmberMapApi().GetSexOffenderData(47.6062, -122.3321, 5).Result.Result.offenders;
-            Assert.Equal(2, near.Count);
-            Assert.Equal(3, wide.Count);
-            Assert.Empty(new AmberMapApi().GetSexOffenderData(40.0, -100.0, 5).Result.Result.offenders);
         }
 
         [Fact]

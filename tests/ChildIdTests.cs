@@ -5,7 +5,7 @@ using Xunit;
 
 namespace BelteVel.Tests
 {
-    /// <summary>Jobs 6 to 8 on the device: create, view, edit, delete and save child IDs.</summary>
+    /// <summary>Creating, viewing, editing, deleting and saving child IDs on the device.</summary>
     public class ChildIdTests
     {
         internal static ParentModel Home(int imperialMetric = 1)

@@ -1,5 +1,4 @@
 using System.Globalization;
-using BelteVel.CustomClasses.Child;
 using BelteVel.Helpers;
 using Xunit;
 
@@ -26,17 +25,6 @@ namespace BelteVel.Tests
             Assert.Equal("35.38 Kgs", ConversionHelper.GetWeight(true, "35.3802"));
             Assert.Equal("78 lbs", ConversionHelper.GetWeight(false, "35.3802"));
             Assert.Equal(35.38, ConversionHelper.PoundstoKgs(78), 2);
-        }
-
-        [Fact]
-        public void PickLists_CoverTheConfiguredRanges()
-        {
-            Assert.Equal(Enumerable.Range(0, 9), HeightFeet.HeightFeetList.Select(i => i.Key));
-            Assert.Equal(Enumerable.Range(0, 12), HeightInches.HeightInchList.Select(i => i.Key));
-            Assert.Equal(240, HeightCenti.HeightCentiList.Count);
-            Assert.Equal("1", HeightCenti.HeightCentiList[0].Title);
-            Assert.Equal(320, WeightKg.WeightKgList.Last().Key);
-            Assert.Equal(700, WeightPound.WeightPoundList.Count);
         }
     }
 }

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace BelteVel.Tests
 {
-    /// <summary>Jobs 1 to 5 run on the device as their users run them, against the backend replacement.</summary>
+    /// <summary>Start, sign up, log in, forgot user name and home, run on the device as their users run them, against the backend replacement.</summary>
     public class DeviceTests
     {
         static string SignUpForm(string name, string password = "secret12", string confirm = "secret12", string email = null) =>
@@ -56,6 +56,10 @@ namespace BelteVel.Tests
             var draft = TestDevice.Do("up", "tap btnSignUp");
             Assert.Contains("txtFirstName EditText \"Ann\"", draft);
             Assert.Contains("txEmailAddress EditText \"not-an-email\"", draft);
+
+            var taken = TestDevice.Do("type txtUsername " + TestServer.SignedInParent().Username, "type txEmailAddress taken@mail.example",
+                "type txtPassword secret12", "type txtConfirmPassword secret12", "tap checkbox_terms_and_conditions", "tap btnSignUp");
+            Assert.Contains("toast: This user name is already taken.", taken);
         }
 
         [Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BelteVel.Tests
 {
-    /// <summary>Jobs 12 and 13 on the device: the offender and crime maps from the server's records around the fix.</summary>
+    /// <summary>The offender and crime maps on the device, from the server's records around the fix.</summary>
     public class MapTests
     {
         static string[] Markers(string screen) => screen.Split('\n').Where(l => l.Trim().StartsWith("marker ")).Select(l => l.Trim()).ToArray();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BelteVel.Tests
 {
-    /// <summary>Jobs 14 to 19, 21 and 22 on the device: profile, settings, password, log-out, push, reminder, the other screens.</summary>
+    /// <summary>Profile, settings, change password, log-out, push, the reminder, the screens nothing starts and the network change, on the device.</summary>
     public class ProfileSettingsTests
     {
         static JsonElement ServerData() => JsonDocument.Parse(File.ReadAllText(Path.Combine(Android.Device.Home, "server.json"))).RootElement;

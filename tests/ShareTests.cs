@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BelteVel.Tests
 {
-    /// <summary>Jobs 9, 10, 11 and 20 on the device: sharing the app and IDs, alerting authorities, the contacts upload.</summary>
+    /// <summary>Sharing the app and IDs, alerting authorities and the contacts upload, on the device.</summary>
     public class ShareTests
     {
         static readonly Lazy<bool> Contacts = new Lazy<bool>(() =>

@@ -55,8 +55,6 @@ namespace BelteVel.DTOs
     public class TokenIdentity
     {
         public string access_token { get; set; }
-        public string token_type { get; set; }
-        public long expires_in { get; set; }
         public string refresh_token { get; set; }
     }
 }

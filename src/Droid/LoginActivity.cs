@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using BelteVel.APIManager;
-using BelteVel.DependencyService;
 using BelteVel.Droid.Helpers;
 using BelteVel.Helper;
 using BelteVel.Models;
@@ -69,8 +68,8 @@ namespace BelteVel.Droid
         }
 
         /// <summary>
-        /// Where a signed-in parent goes next; an active one gets push, the reminder and contact
-        /// sync.
+        /// Where a signed-in parent goes next; an active one gets push and the reminder, and the
+        /// home screen starts contact sync.
         /// </summary>
         public static void SignedIn(Activity activity, AccountStatus status)
         {
@@ -80,7 +79,6 @@ namespace BelteVel.Droid
                 case AccountStatus.ACTIVE:
                     NotificationHelper.RegisterForRemoteNotifications();
                     NotificationHelper.LocalPushNotification(activity);
-                    SyncContactService.Current.Start();
                     next = typeof(AmberHomeActivity);
                     break;
                 case AccountStatus.PENDING:

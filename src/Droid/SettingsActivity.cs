@@ -15,7 +15,7 @@ using Java.Interop;
 namespace BelteVel.Droid
 {
     /// <summary>
-    /// Up navigation goes to HomeActivity; the menu_home item below restarts this settings screen
+    /// Up navigation goes to AmberHomeActivity; the menu_home item below restarts this settings screen
     /// instead.
     /// </summary>
     [Activity(ParentActivity = typeof(AmberHomeActivity), Label = "SettingsActivity")]

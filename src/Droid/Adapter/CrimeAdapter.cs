@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Android.Content;
-using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 using BelteVel.Droid.Helpers;
@@ -24,16 +23,6 @@ namespace BelteVel.Droid.Adapter
             if (item.imageId != 0)
             {
                 view.FindViewById<ImageView>(Resource.Id.rowImage).SetImageResource(item.imageId);
-            }
-            return view;
-        }
-
-        public override View GetDropDownView(int position, View convertView, ViewGroup parent)
-        {
-            var view = GetView(position, convertView, parent);
-            if (parent is Spinner spinner && spinner.SelectedItemPosition == position)
-            {
-                view.SetBackgroundColor(Color.DarkRed);
             }
             return view;
         }

@@ -55,13 +55,13 @@ namespace Android.Locations
 
     public class Geocoder : Java.Lang.Object
     {
-        /// <summary>(country, code, south, north, west, east, postal code at the box's main city)</summary>
-        static readonly (string Name, string Code, double S, double N, double W, double E, string Postal)[] Boxes =
+        /// <summary>(country, code, south, north, west, east)</summary>
+        static readonly (string Name, string Code, double S, double N, double W, double E)[] Boxes =
         {
-            ("United States", "US", 24.5, 49.4, -125.0, -66.9, "98101"),
-            ("United States", "US", 51.2, 71.4, -179.2, -129.9, "99501"),
-            ("United States", "US", 18.9, 22.2, -160.3, -154.8, "96813"),
-            ("Canada", "CA", 41.7, 83.1, -141.0, -52.6, "M5H 2N2")
+            ("United States", "US", 24.5, 49.4, -125.0, -66.9),
+            ("United States", "US", 51.2, 71.4, -179.2, -129.9),
+            ("United States", "US", 18.9, 22.2, -160.3, -154.8),
+            ("Canada", "CA", 41.7, 83.1, -141.0, -52.6)
         };
 
         public Geocoder(Android.Content.Context context, Java.Util.Locale locale) { }
@@ -73,7 +73,7 @@ namespace Android.Locations
             var list = new List<Address>();
             foreach (var b in Boxes)
                 if (latitude >= b.S && latitude <= b.N && longitude >= b.W && longitude <= b.E && list.Count < maxResults)
-                    list.Add(new Address { CountryName = b.Name, CountryCode = b.Code, PostalCode = b.Postal, Latitude = latitude, Longitude = longitude });
+                    list.Add(new Address { CountryName = b.Name, CountryCode = b.Code, Latitude = latitude, Longitude = longitude });
             return list;
         }
     }

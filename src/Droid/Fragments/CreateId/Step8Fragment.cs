@@ -132,7 +132,6 @@ namespace BelteVel.Droid.Fragments.CreateId
                         db.UpdateAsync(mark).Wait();
                     }
                 }
-                Toast.MakeText(MainActivity, "Child ID saved", ToastLength.Short).Show();
             }
             MainActivity.SelectTab(HomeTabs.ViewIds);
         }
