@@ -33,8 +33,7 @@ namespace BelteVel.Tests
         public void OffenderMap_WithoutFixShowsToast()
         {
             ChildIdTests.Home();
-            Android.DeviceRuntime.Current.Run(() => Android.DeviceRuntime.Current.SetLocation(0, 0));
-            var screen = TestDevice.Do("tap tabMaps", "tap btnOffenderMap", "permission allow");
+            var screen = TestDevice.Do("location 0 0", "tap tabMaps", "tap btnOffenderMap", "permission allow");
             Assert.Contains("toast: Unable to determine your location. Please check your device location settings", screen);
             Assert.Contains("fragment: MapsFragment", screen);
         }

@@ -263,7 +263,6 @@ namespace Android
         public Android.Support.Design.Widget.Snackbar Snackbar { get; private set; }
         public void ShowSnackbar(Android.Support.Design.Widget.Snackbar snackbar) => Snackbar = snackbar;
         public void PostNotification(int id, Notification notification) => Notifications[id] = notification;
-        public void CancelNotification(int id) => Notifications.Remove(id);
 
         /// <summary>The user taps a notification: its intent fires and an auto-cancel one goes away.</summary>
         public bool TapNotification(int id)
@@ -319,8 +318,6 @@ namespace Android
             Alarms.RemoveAll(a => a.Operation.Intent.Component == operation.Intent.Component);
             Alarms.Add((intervalMillis, operation));
         }
-
-        public void CancelAlarm(PendingIntent operation) => Alarms.RemoveAll(a => a.Operation.Intent.Component == operation.Intent.Component);
 
         public bool Connected(ConnectivityType type) => _wifi;
 

@@ -15,8 +15,6 @@ namespace ZW.Mobile.Common.Enumerations
 {
     public enum ApplicationDeploymentTypeEnum
     {
-        Development,
-        Staging,
         Production
     }
 }

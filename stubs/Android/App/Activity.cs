@@ -14,7 +14,6 @@ namespace Android.App
     public enum Result
     {
         Canceled = 0,
-        FirstUser = 1,
         Ok = -1
     }
 
@@ -24,36 +23,24 @@ namespace Android.App
         public string Label { get; set; }
         public bool MainLauncher { get; set; }
         public string Icon { get; set; }
-        public string Theme { get; set; }
         public Type ParentActivity { get; set; }
-        public ScreenOrientation ScreenOrientation { get; set; }
-        public bool NoHistory { get; set; }
-        public LaunchMode LaunchMode { get; set; }
-        public string Name { get; set; }
-        public bool Exported { get; set; }
-        public Android.Views.SoftInput WindowSoftInputMode { get; set; }
-        public ConfigChanges ConfigurationChanges { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public class ServiceAttribute : Attribute
     {
-        public string Name { get; set; }
-        public bool Exported { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = true)]
     public class PermissionAttribute : Attribute
     {
         public string Name { get; set; }
-        public Protection ProtectionLevel { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
     public class UsesPermissionAttribute : Attribute
     {
         public UsesPermissionAttribute() { }
-        public UsesPermissionAttribute(string name) { Name = name; }
         public string Name { get; set; }
     }
 
@@ -76,10 +63,8 @@ namespace Android.App
         public Intent Intent { get; set; }
         public bool IsFinishing { get; internal set; }
         public bool IsDestroyed { get; internal set; }
-        public Application Application => (Application)Application.Context;
         public MenuInflater MenuInflater => new MenuInflater(this);
         public FragmentManager FragmentManager => Fragments;
-        public Window Window { get; } = new Window();
         public ScreenOrientation RequestedOrientation { get; set; }
         public ActionBar ActionBar { get; } = new ActionBar();
         public View CurrentFocus => DeviceRuntime.Current.FocusedView(this);
@@ -103,8 +88,6 @@ namespace Android.App
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
-        protected virtual void OnNewIntent(Intent intent) { }
-        protected virtual void OnRestart() { }
         protected virtual void OnActivityResult(int requestCode, [Android.Runtime.GeneratedEnum] Result resultCode, Intent data)
         {
             Fragments.All.ForEach(f => f.OnActivityResult(requestCode, resultCode, data));
@@ -119,30 +102,18 @@ namespace Android.App
                     return true;
             return false;
         }
-        public virtual void OnBackPressed()
-        {
-            if (!Fragments.PopBackStackImmediate())
-                Finish();
-        }
-        public virtual void OnAttachedToWindow() { }
+        public virtual void OnBackPressed() { Finish(); }
 
         internal void RunCreate(Bundle state) { OnCreate(state); OnStart(); }
         internal void RunResume() { OnResume(); }
         internal void RunPause() { OnPause(); }
         internal void RunDestroy() { OnStop(); OnDestroy(); IsDestroyed = true; }
-        internal void RunNewIntent(Intent intent) { OnNewIntent(intent); }
         internal void RunActivityResult(int requestCode, Result resultCode, Intent data) { OnActivityResult(requestCode, resultCode, data); }
 
         public virtual void Finish() { DeviceRuntime.Current.Finish(this); }
-        public void FinishAffinity() { DeviceRuntime.Current.FinishAll(); }
-        public void SetResult(Result resultCode) { ResultCode = resultCode; }
-        public void SetResult(Result resultCode, Intent data) { ResultCode = resultCode; ResultData = data; }
         public void StartActivityForResult(Intent intent, int requestCode) { DeviceRuntime.Current.StartActivity(this, intent, requestCode); }
-        public void StartActivityForResult(Type type, int requestCode) { StartActivityForResult(new Intent(this, type), requestCode); }
         public void RunOnUiThread(Action action) { DeviceRuntime.Current.RunOnUiThread(action); }
-        public void InvalidateOptionsMenu() { DeviceRuntime.Current.BuildMenu(this); }
         public void RequestPermissions(string[] permissions, int requestCode) { DeviceRuntime.Current.RequestPermissions(this, permissions, requestCode); }
-        public bool ShouldShowRequestPermissionRationale(string permission) => false;
         public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
             ContentResolver.Query(uri, projection, selection, selectionArgs, sortOrder);
     }
@@ -152,34 +123,21 @@ namespace Android.App
         public string Title { get; set; }
         public bool HomeAsUp { get; private set; }
         public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { HomeAsUp = showHomeAsUp; }
-        public void SetHomeButtonEnabled(bool enabled) { }
-        public void SetDisplayShowHomeEnabled(bool enabled) { }
-        public void SetHomeAsUpIndicator(int resId) { }
-        public void SetHomeAsUpIndicator(Android.Graphics.Drawables.Drawable drawable) { }
-        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable drawable) { }
-        public void SetDisplayShowTitleEnabled(bool enabled) { }
-        public void Hide() { Visible = false; }
-        public void Show() { Visible = true; }
-        public bool Visible { get; private set; } = true;
     }
 
     public class Fragment : Java.Lang.Object
     {
         internal View RootView;
         internal bool Created;
-        public Fragment() { }
         public Activity Activity { get; internal set; }
         public bool HasOptionsMenu { get; private set; }
         public bool IsAdded => Activity != null;
         public bool IsVisible => IsAdded && RootView != null;
         public View View => RootView;
-        public Bundle Arguments { get; set; }
         public string Tag { get; internal set; }
         public virtual FragmentManager FragmentManager => Activity?.FragmentManager;
-        public FragmentManager ChildFragmentManager => FragmentManager;
         public Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
         public Context Context => Activity;
-        public LayoutInflater LayoutInflater => new LayoutInflater(Activity);
 
         public void SetHasOptionsMenu(bool hasMenu)
         {
@@ -207,41 +165,22 @@ namespace Android.App
         public string GetString(int resId) => Resources.GetString(resId);
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
         public void StartActivityForResult(Intent intent, int requestCode) => DeviceRuntime.Current.StartActivity(Activity, intent, requestCode, this);
-        public void RequestPermissions(string[] permissions, int requestCode) => DeviceRuntime.Current.RequestPermissions(Activity, permissions, requestCode, this);
     }
 
     public class FragmentManager : Java.Lang.Object
     {
         readonly Activity _activity;
-        /// <summary>Each container's fragment, and the back stack of (container, fragment replaced).</summary>
+        /// <summary>Each container's fragment.</summary>
         readonly Dictionary<int, Fragment> _shown = new Dictionary<int, Fragment>();
         readonly List<Fragment> _others = new List<Fragment>();
-        readonly Stack<(int, Fragment, Fragment)> _backStack = new Stack<(int, Fragment, Fragment)>();
 
         internal FragmentManager(Activity activity) { _activity = activity; }
 
         internal List<Fragment> All => _shown.Values.Concat(_others).ToList();
 
-        public int BackStackEntryCount => _backStack.Count;
-
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
 
         public Fragment FindFragmentByTag(string tag) => All.FirstOrDefault(f => f.Tag == tag);
-
-        public Fragment FindFragmentById(int id) => _shown.TryGetValue(id, out var f) ? f : null;
-
-        public bool ExecutePendingTransactions() => true;
-
-        public void PopBackStack() => PopBackStackImmediate();
-
-        public bool PopBackStackImmediate()
-        {
-            if (_backStack.Count == 0)
-                return false;
-            var (container, removed, restored) = _backStack.Pop();
-            Show(container, restored, null, false);
-            return true;
-        }
 
         internal void Add(Fragment fragment, string tag)
         {
@@ -274,7 +213,7 @@ namespace Android.App
             }
         }
 
-        /// <summary>A fragment taken out of its container without a back stack entry is destroyed, as on Android.</summary>
+        /// <summary>A fragment taken out of its container is destroyed, as on Android without a back stack entry.</summary>
         void Detach(Fragment fragment)
         {
             fragment.OnPause();
@@ -286,19 +225,11 @@ namespace Android.App
             fragment.Created = false;
         }
 
-        internal void Show(int containerId, Fragment fragment, string tag, bool addToBackStack)
+        internal void Show(int containerId, Fragment fragment, string tag)
         {
             _shown.TryGetValue(containerId, out var old);
             if (old != null && old != fragment)
                 Detach(old);
-            if (addToBackStack)
-                _backStack.Push((containerId, fragment, old));
-            if (fragment == null)
-            {
-                _shown.Remove(containerId);
-                (_activity.FindViewById(containerId) as ViewGroup)?.RemoveAllViews();
-                return;
-            }
             if (tag != null)
                 fragment.Tag = tag;
             _shown[containerId] = fragment;
@@ -324,34 +255,22 @@ namespace Android.App
     public class FragmentTransaction : Java.Lang.Object
     {
         readonly FragmentManager _manager;
-        readonly List<Action<bool>> _steps = new List<Action<bool>>();
-        bool _backStack;
+        readonly List<Action> _steps = new List<Action>();
 
         internal FragmentTransaction(FragmentManager manager) { _manager = manager; }
 
         public FragmentTransaction Replace(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
         public FragmentTransaction Replace(int containerViewId, Fragment fragment, string tag)
         {
-            _steps.Add(back => _manager.Show(containerViewId, fragment, tag, back));
+            _steps.Add(() => _manager.Show(containerViewId, fragment, tag));
             return this;
         }
-        public FragmentTransaction Add(int containerViewId, Fragment fragment) => Replace(containerViewId, fragment, null);
         public FragmentTransaction Add(int containerViewId, Fragment fragment, string tag) => Replace(containerViewId, fragment, tag);
-        public FragmentTransaction Add(Fragment fragment, string tag)
-        {
-            _steps.Add(back => _manager.Add(fragment, tag));
-            return this;
-        }
         public FragmentTransaction Remove(Fragment fragment)
         {
-            _steps.Add(back => _manager.Remove(fragment));
+            _steps.Add(() => _manager.Remove(fragment));
             return this;
         }
-        public FragmentTransaction AddToBackStack(string name) { _backStack = true; return this; }
-        public FragmentTransaction SetTransition(int transit) => this;
-        public FragmentTransaction SetCustomAnimations(int enter, int exit) => this;
-        public FragmentTransaction Show(Fragment fragment) => this;
-        public FragmentTransaction Hide(Fragment fragment) => this;
 
         /// <summary>As on Android, a commit runs later on the UI thread, once the current work is done.</summary>
         public int Commit()
@@ -360,19 +279,10 @@ namespace Android.App
             return 0;
         }
 
-        public int CommitAllowingStateLoss() => Commit();
-
         public void CommitNow()
         {
             foreach (var step in _steps)
-                step(_backStack);
+                step();
         }
-    }
-
-    public class Window
-    {
-        public void SetSoftInputMode(Android.Views.SoftInput mode) { }
-        public void AddFlags(Android.Views.WindowManagerFlags flags) { }
-        public void SetStatusBarColor(Android.Graphics.Color color) { }
     }
 }

@@ -32,9 +32,5 @@ namespace Android.App
                 return _packageName;
             }
         }
-
-        public virtual void OnCreate()
-        {
-        }
     }
 }

@@ -11,13 +11,11 @@ namespace Android.App
 {
     public class Dialog : Java.Lang.Object, IDialogInterface
     {
-        public Dialog() { }
         public Dialog(Context context) { Context = context; }
         public Context Context { get; protected set; }
         public string TitleText { get; protected set; }
         public string MessageText { get; protected set; }
         public bool IsShowing { get; private set; }
-        public bool Cancelable { get; private set; } = true;
         /// <summary>The dialog's buttons by name (positive, negative, neutral).</summary>
         internal readonly Dictionary<string, (string Text, Action Click)> Buttons = new Dictionary<string, (string, Action)>();
         public event EventHandler DismissEvent;
@@ -31,11 +29,7 @@ namespace Android.App
             DeviceRuntime.Current.CloseDialog(this);
             DismissEvent?.Invoke(this, EventArgs.Empty);
         }
-        public void Cancel() => Dismiss();
-        public void SetTitle(string title) { TitleText = title; }
         public void SetMessage(string message) { MessageText = message; }
-        public void SetCancelable(bool flag) { Cancelable = flag; }
-        public void SetCanceledOnTouchOutside(bool cancel) { }
 
         /// <summary>Presses a button; the dialog closes first, as Android's do.</summary>
         internal virtual bool Press(string button)
@@ -58,7 +52,6 @@ namespace Android.App
     public interface IDialogInterface
     {
         void Dismiss();
-        void Cancel();
     }
 
     public class DialogClickEventArgs : EventArgs
@@ -80,39 +73,19 @@ namespace Android.App
         {
             readonly AlertDialog _dialog;
             public Builder(Context context) { _dialog = new AlertDialog(context); }
-            public Builder(Context context, int theme) : this(context) { }
             public Builder SetTitle(string title) { _dialog.TitleText = title; return this; }
             public Builder SetMessage(string message) { _dialog.MessageText = message; return this; }
-            public Builder SetIcon(int iconId) => this;
-            public Builder SetCancelable(bool cancelable) { _dialog.SetCancelable(cancelable); return this; }
-            public Builder SetView(View view) => this;
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog.AddButton("positive", text, handler, -1); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog.AddButton("negative", text, handler, -2); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog.AddButton("neutral", text, handler, -3); return this; }
             public AlertDialog Create() => _dialog;
             public AlertDialog Show() { _dialog.Show(); return _dialog; }
         }
-    }
-
-    public enum ProgressDialogStyle
-    {
-        Spinner = 0,
-        Horizontal = 1
     }
 
     public class ProgressDialog : AlertDialog
     {
         public ProgressDialog(Context context) : base(context) { }
         public bool Indeterminate { get; set; }
-        public void SetProgressStyle(ProgressDialogStyle style) { }
-        public static ProgressDialog Show(Context context, string title, string message)
-        {
-            var dialog = new ProgressDialog(context);
-            dialog.SetTitle(title);
-            dialog.SetMessage(message);
-            dialog.Show();
-            return dialog;
-        }
     }
 
     public class DatePickerDialog : AlertDialog
@@ -161,7 +134,6 @@ namespace Android.App
             Dialog = OnCreateDialog(null);
             Dialog.Show();
         }
-        public void Dismiss() => Dialog?.Dismiss();
     }
 
     public class Notification : Java.Lang.Object
@@ -189,32 +161,25 @@ namespace Android.App
     [Flags]
     public enum NotificationDefaults
     {
-        Sound = 1,
-        Vibrate = 2,
-        Lights = 4,
         All = -1
     }
 
     public enum NotificationPriority
     {
         Default = 0,
-        High = 1,
         Max = 2
     }
 
     public class NotificationManager : Java.Lang.Object
     {
         public void Notify(int id, Notification notification) => DeviceRuntime.Current.PostNotification(id, notification);
-        public void Cancel(int id) => DeviceRuntime.Current.CancelNotification(id);
     }
 
     [Flags]
     public enum PendingIntentFlags
     {
         OneShot = 0x40000000,
-        NoCreate = 0x20000000,
-        CancelCurrent = 0x10000000,
-        UpdateCurrent = 0x8000000
+        CancelCurrent = 0x10000000
     }
 
     public class PendingIntent : Java.Lang.Object
@@ -241,33 +206,16 @@ namespace Android.App
 
     public enum AlarmType
     {
-        RtcWakeup = 0,
-        Rtc = 1,
-        ElapsedRealtimeWakeup = 2,
-        ElapsedRealtime = 3
+        RtcWakeup = 0
     }
 
     public class AlarmManager : Java.Lang.Object
     {
-        public const long IntervalDay = 86400000L;
-        public const long IntervalHour = 3600000L;
-
         public void SetInexactRepeating(AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) =>
             DeviceRuntime.Current.SetAlarm(triggerAtMillis, intervalMillis, operation);
-
-        public void SetRepeating(AlarmType type, long triggerAtMillis, long intervalMillis, PendingIntent operation) =>
-            DeviceRuntime.Current.SetAlarm(triggerAtMillis, intervalMillis, operation);
-
-        public void Set(AlarmType type, long triggerAtMillis, PendingIntent operation) =>
-            DeviceRuntime.Current.SetAlarm(triggerAtMillis, 0, operation);
-
-        public void Cancel(PendingIntent operation) => DeviceRuntime.Current.CancelAlarm(operation);
     }
 
     public abstract class Service : ContextWrapper
     {
-        public virtual void OnCreate() { }
-        public virtual void OnDestroy() { }
-        public virtual IBinder OnBind(Intent intent) => null;
     }
 }

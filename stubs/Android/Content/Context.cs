@@ -10,8 +10,7 @@ namespace Android.Content
 {
     public enum FileCreationMode
     {
-        Private = 0,
-        Append = 32768
+        Private = 0
     }
 
     public class Context : Java.Lang.Object
@@ -22,7 +21,6 @@ namespace Android.Content
         public const string ConnectivityService = "connectivity";
         public const string InputMethodService = "input_method";
         public const string LayoutInflaterService = "layout_inflater";
-        public const string TelephonyService = "phone";
 
         public virtual string PackageName => Android.App.Application.PackageNameFromManifest;
 
@@ -46,12 +44,6 @@ namespace Android.Content
 
         public virtual void StartActivity(Intent intent) => DeviceRuntime.Current.StartActivity(this, intent, null);
 
-        public void StartActivity(Type type) => StartActivity(new Intent(this, type));
-
-        public virtual void SendBroadcast(Intent intent) => DeviceRuntime.Current.SendBroadcast(this, intent);
-
-        public Android.Content.PM.Permission CheckSelfPermission(string permission) => DeviceRuntime.Current.CheckPermission(permission);
-
         public virtual Android.Views.LayoutInflater LayoutInflater => new Android.Views.LayoutInflater(this);
     }
 
@@ -63,8 +55,6 @@ namespace Android.Content
     {
         string GetString(string key, string defValue);
         long GetLong(string key, long defValue);
-        bool GetBoolean(string key, bool defValue);
-        bool Contains(string key);
         ISharedPreferencesEditor Edit();
     }
 
@@ -72,10 +62,8 @@ namespace Android.Content
     {
         ISharedPreferencesEditor PutString(string key, string value);
         ISharedPreferencesEditor PutLong(string key, long value);
-        ISharedPreferencesEditor PutBoolean(string key, bool value);
         ISharedPreferencesEditor Remove(string key);
         bool Commit();
-        void Apply();
     }
 
     /// <summary>One preferences file: a JSON object of key to value.</summary>
@@ -109,14 +97,6 @@ namespace Android.Content
             return node == null ? defValue : node.GetValue<long>();
         }
 
-        public bool GetBoolean(string key, bool defValue)
-        {
-            var node = Load()[key];
-            return node == null ? defValue : node.GetValue<bool>();
-        }
-
-        public bool Contains(string key) => Load().ContainsKey(key);
-
         public ISharedPreferencesEditor Edit() => new Editor(this);
 
         class Editor : ISharedPreferencesEditor
@@ -134,7 +114,6 @@ namespace Android.Content
 
             public ISharedPreferencesEditor PutString(string key, string value) => Put(key, value == null ? null : JsonValue.Create(value));
             public ISharedPreferencesEditor PutLong(string key, long value) => Put(key, JsonValue.Create(value));
-            public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, JsonValue.Create(value));
             public ISharedPreferencesEditor Remove(string key) => Put(key, null);
 
             public bool Commit()
@@ -146,8 +125,6 @@ namespace Android.Content
                 File.WriteAllText(_prefs._path, o.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
                 return true;
             }
-
-            public void Apply() => Commit();
         }
     }
 }

@@ -5,13 +5,11 @@ namespace Android.Database
 {
     public interface ICursor
     {
-        int Count { get; }
         bool MoveToFirst();
         bool MoveToNext();
         int GetColumnIndex(string columnName);
         string GetString(int columnIndex);
         int GetInt(int columnIndex);
-        long GetLong(int columnIndex);
         void Close();
     }
 
@@ -26,14 +24,11 @@ namespace Android.Database
             _columns = new List<string>(columns);
             _rows = rows;
         }
-
-        public int Count => _rows.Count;
         public bool MoveToFirst() { _position = 0; return _rows.Count > 0; }
         public bool MoveToNext() { _position++; return _position < _rows.Count; }
         public int GetColumnIndex(string columnName) => _columns.IndexOf(columnName);
         public string GetString(int columnIndex) => columnIndex < 0 ? null : _rows[_position].TryGetValue(_columns[columnIndex], out var v) ? v : null;
         public int GetInt(int columnIndex) => int.TryParse(GetString(columnIndex), out var i) ? i : 0;
-        public long GetLong(int columnIndex) => long.TryParse(GetString(columnIndex), out var l) ? l : 0;
         public void Close() { }
     }
 }

@@ -60,8 +60,6 @@ namespace Gcm.Client
 
         public static string GetRegistrationId(Context context) => Prefs(context).GetString(Key, string.Empty);
 
-        public static bool IsRegistered(Context context) => GetRegistrationId(context).Length > 0;
-
         /// <summary>Makes a registration id for this device and sender and hands it to the app's service.</summary>
         public static void Register(Context context, params string[] senderIds)
         {

@@ -25,8 +25,6 @@ namespace Android.Gms.Maps
     public class GoogleMap : Java.Lang.Object
     {
         public const int MapTypeNormal = 1;
-        public const int MapTypeSatellite = 2;
-        public const int MapTypeTerrain = 3;
         public const int MapTypeHybrid = 4;
 
         public readonly List<Marker> Markers = new List<Marker>();
@@ -51,7 +49,6 @@ namespace Android.Gms.Maps
         public void Clear() => Markers.Clear();
         public void SetInfoWindowAdapter(IInfoWindowAdapter adapter) { InfoWindowAdapter = adapter; }
         public void MoveCamera(CameraUpdate update) { CameraTarget = update.Target; CameraZoom = update.Zoom; }
-        public void AnimateCamera(CameraUpdate update) => MoveCamera(update);
     }
 
     public class CameraUpdate : Java.Lang.Object
@@ -64,7 +61,6 @@ namespace Android.Gms.Maps
     public static class CameraUpdateFactory
     {
         public static CameraUpdate NewLatLngZoom(LatLng latLng, float zoom) => new CameraUpdate(latLng, zoom);
-        public static CameraUpdate NewLatLng(LatLng latLng) => new CameraUpdate(latLng, 0);
     }
 
     public class MapFragment : Fragment
@@ -79,11 +75,6 @@ namespace Android.Gms.Maps
             fragment._map.MapType = options.MapType;
             return fragment;
         }
-
-        public static MapFragment NewInstance() => new MapFragment();
-
-        /// <summary>The map the device shows for the current screen, if any.</summary>
-        public GoogleMap Map => _map;
 
         public void GetMapAsync(IOnMapReadyCallback callback)
         {
@@ -131,7 +122,6 @@ namespace Android.Gms.Maps.Model
     public static class BitmapDescriptorFactory
     {
         public static BitmapDescriptor FromResource(int resourceId) => new BitmapDescriptor(Android.Content.Res.Resources.NameOf("Drawable", resourceId));
-        public static BitmapDescriptor DefaultMarker() => new BitmapDescriptor("default");
     }
 
     public class MarkerOptions : Java.Lang.Object
@@ -159,6 +149,5 @@ namespace Android.Gms.Maps.Model
         public string Title { get; set; }
         public string Snippet { get; set; }
         public string Icon { get; }
-        public void ShowInfoWindow() { }
     }
 }

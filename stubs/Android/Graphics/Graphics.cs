@@ -16,27 +16,16 @@ namespace Android.Graphics
         public byte G { get; }
         public byte B { get; }
         public byte A { get; }
-        public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
         internal SKColor Sk => new SKColor(R, G, B, A);
-
-        public static Color Argb(int a, int r, int g, int b) => new Color(r, g, b, a);
-        public static Color Rgb(int r, int g, int b) => new Color(r, g, b);
         public static Color ParseColor(string colorString) => new Color((int)(colorString.Length == 7 ? 0xff000000 | Convert.ToUInt32(colorString.Substring(1), 16) : Convert.ToUInt32(colorString.Substring(1), 16)));
-        public static implicit operator int(Color c) => c.ToArgb();
 
         public static Color Black => new Color(0, 0, 0);
         public static Color White => new Color(255, 255, 255);
         public static Color Transparent => new Color(0, 0, 0, 0);
         public static Color Gray => new Color(128, 128, 128);
         public static Color DarkGray => new Color(169, 169, 169);
-        public static Color LightGray => new Color(211, 211, 211);
         public static Color SlateGray => new Color(112, 128, 144);
-        public static Color Red => new Color(255, 0, 0);
-        public static Color DarkRed => new Color(139, 0, 0);
         public static Color Orange => new Color(255, 165, 0);
-        public static Color Green => new Color(0, 128, 0);
-        public static Color Blue => new Color(0, 0, 255);
-        public static Color Yellow => new Color(255, 255, 0);
     }
 
     public class Bitmap : Java.Lang.Object
@@ -49,7 +38,6 @@ namespace Android.Graphics
 
         public int Width => Sk.Width;
         public int Height => Sk.Height;
-        public int ByteCount => Sk.ByteCount;
 
         public enum CompressFormat
         {
@@ -61,7 +49,6 @@ namespace Android.Graphics
         public class Config
         {
             public static readonly Config Argb8888 = new Config();
-            public static readonly Config Rgb565 = new Config();
         }
 
         public static Bitmap CreateBitmap(int width, int height, Config config)
@@ -87,9 +74,6 @@ namespace Android.Graphics
             return new Bitmap(result);
         }
 
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) =>
-            new Bitmap(src.Sk.Resize(new SKImageInfo(Math.Max(1, dstWidth), Math.Max(1, dstHeight)), SKSamplingOptions.Default));
-
         /// <summary>Encodes the bitmap (JPEG, PNG) to the stream.</summary>
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
@@ -113,7 +97,6 @@ namespace Android.Graphics
             public int InSampleSize { get; set; } = 1;
             public int OutWidth { get; set; }
             public int OutHeight { get; set; }
-            public bool InPurgeable { get; set; }
         }
 
         static Bitmap Decode(SKCodec codec, Options options)
@@ -141,56 +124,28 @@ namespace Android.Graphics
         public static Bitmap DecodeFile(string pathName, Options opts) => File.Exists(pathName) ? Decode(SKCodec.Create(pathName), opts) : null;
         public static Bitmap DecodeStream(Stream stream) => stream == null ? null : Decode(SKCodec.Create(stream), null);
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => Decode(SKCodec.Create(new SKMemoryStream(new ReadOnlySpan<byte>(data, offset, length).ToArray())), null);
-        public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => (res.GetDrawable(id) as Drawables.BitmapDrawable)?.Bitmap;
     }
 
     public class Matrix : Java.Lang.Object
     {
         internal SKMatrix Sk = SKMatrix.Identity;
         public bool PostRotate(float degrees) { Sk = Sk.PostConcat(SKMatrix.CreateRotationDegrees(degrees)); return true; }
-        public bool PostScale(float sx, float sy) { Sk = Sk.PostConcat(SKMatrix.CreateScale(sx, sy)); return true; }
-    }
-
-    public enum PaintStyle
-    {
-        Fill,
-        Stroke
-    }
-
-    [Flags]
-    public enum PaintFlags
-    {
-        AntiAlias = 1,
-        UnderlineText = 8
     }
 
     public class Paint : Java.Lang.Object
     {
         public Paint() { }
-        public Paint(PaintFlags flags) { }
         public Color Color { get; set; } = Color.Black;
-        public float TextSize { get; set; } = 14;
-        public PaintStyle Style { get; set; }
-        public Typeface Typeface { get; set; }
-        public void SetStyle(PaintStyle style) { Style = style; }
     }
 
     public enum TypefaceStyle
     {
-        Normal = 0,
-        Bold = 1,
-        Italic = 2,
-        BoldItalic = 3
+        Bold = 1
     }
 
     public class Typeface : Java.Lang.Object
     {
         public TypefaceStyle Style { get; private set; }
-        public static readonly Typeface Default = new Typeface();
-        public static readonly Typeface DefaultBold = new Typeface { Style = TypefaceStyle.Bold };
-        public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface { Style = style };
-        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface { Style = style };
-        public static Typeface CreateFromAsset(object assets, string path) => Default;
     }
 
     public class Rect : Java.Lang.Object
@@ -201,8 +156,6 @@ namespace Android.Graphics
         public int Top { get; set; }
         public int Right { get; set; }
         public int Bottom { get; set; }
-        public int Width() => Right - Left;
-        public int Height() => Bottom - Top;
     }
 
     public class Canvas : Java.Lang.Object
@@ -210,18 +163,9 @@ namespace Android.Graphics
         internal readonly SKCanvas Sk;
         internal Canvas(SKCanvas canvas) { Sk = canvas; }
         public Canvas(Bitmap bitmap) { Sk = new SKCanvas(bitmap.Sk); }
-        public int Width => (int)Sk.LocalClipBounds.Width;
-        public int Height => (int)Sk.LocalClipBounds.Height;
 
         public void DrawColor(Color color) { Sk.DrawColor(color.Sk, SKBlendMode.SrcOver); }
-        public void DrawRect(float left, float top, float right, float bottom, Paint paint) => Sk.DrawRect(SKRect.Create(left, top, right - left, bottom - top), Render.Sk(paint));
-        public void DrawText(string text, float x, float y, Paint paint) => Render.Text(Sk, text, x, y, paint.Color, paint.TextSize, paint.Typeface?.Style == TypefaceStyle.Bold);
         public void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint) => Sk.DrawBitmap(bitmap.Sk, left, top);
-        public void DrawBitmap(Bitmap bitmap, Rect src, Rect dst, Paint paint) =>
-            Sk.DrawBitmap(bitmap.Sk, src == null ? SKRect.Create(0, 0, bitmap.Width, bitmap.Height) : new SKRect(src.Left, src.Top, src.Right, src.Bottom), new SKRect(dst.Left, dst.Top, dst.Right, dst.Bottom));
-        public int Save() => Sk.Save();
-        public void Restore() => Sk.Restore();
-        public void Translate(float dx, float dy) => Sk.Translate(dx, dy);
     }
 }
 
@@ -235,7 +179,6 @@ namespace Android.Graphics.Drawables
         public virtual int IntrinsicHeight => -1;
         public void SetBounds(int left, int top, int right, int bottom) { Bounds = new Rect(left, top, right, bottom); }
         public virtual void Draw(Canvas canvas) { }
-        public void SetColorFilter(Color color, PorterDuff.Mode mode) { }
     }
 
     public class ColorDrawable : Drawable
@@ -248,7 +191,6 @@ namespace Android.Graphics.Drawables
     public class BitmapDrawable : Drawable
     {
         public BitmapDrawable(Bitmap bitmap) { Bitmap = bitmap; }
-        public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) : this(bitmap) { }
         public Bitmap Bitmap { get; }
         public override int IntrinsicWidth => Bitmap?.Width ?? -1;
         public override int IntrinsicHeight => Bitmap?.Height ?? -1;
@@ -258,15 +200,6 @@ namespace Android.Graphics.Drawables
 
 namespace Android.Graphics
 {
-    public static class PorterDuff
-    {
-        public enum Mode
-        {
-            SrcAtop,
-            SrcIn,
-            Multiply
-        }
-    }
 }
 
 namespace Android.Graphics.Pdf

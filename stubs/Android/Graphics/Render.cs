@@ -14,8 +14,6 @@ namespace Android.Graphics
     {
         const float LineHeight = 22, TextSize = 16, MaxImageHeight = 240;
 
-        internal static SKPaint Sk(Paint paint) => new SKPaint { Color = paint?.Color.Sk ?? SKColors.Black, Style = paint?.Style == PaintStyle.Stroke ? SKPaintStyle.Stroke : SKPaintStyle.Fill };
-
         internal static void Text(SKCanvas canvas, string text, float x, float y, Color color, float size, bool bold)
         {
             using (var font = Font(bold, size))

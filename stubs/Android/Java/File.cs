@@ -13,8 +13,6 @@ namespace Java.IO
 
         public string Path => AbsolutePath;
 
-        public string Name => System.IO.Path.GetFileName(AbsolutePath);
-
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || System.IO.Directory.Exists(AbsolutePath);
 
         public bool Mkdirs() { System.IO.Directory.CreateDirectory(AbsolutePath); return true; }
@@ -31,8 +29,6 @@ namespace Java.IO
             System.IO.File.Create(AbsolutePath).Dispose();
             return true;
         }
-
-        public long Length() => System.IO.File.Exists(AbsolutePath) ? new System.IO.FileInfo(AbsolutePath).Length : 0;
 
         public override string ToString() => AbsolutePath;
     }

@@ -8,7 +8,6 @@ namespace Java.Lang
     public class Object : IDisposable
     {
         public Object() { }
-        public Object(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
 
         public Class Class => new Class(GetType());
 
@@ -72,7 +71,6 @@ namespace Java.Util
     public class Locale
     {
         public static readonly Locale Us = new Locale("en", "US");
-        public static Locale Default => Us;
         public Locale(string language, string country) { Language = language; Country = country; }
         public string Language { get; }
         public string Country { get; }
@@ -115,19 +113,6 @@ namespace Java.Util
                 case CalendarField.HourOfDay: _local = new System.DateTime(d.Year, d.Month, d.Day, value, d.Minute, d.Second); break;
                 case CalendarField.Minute: _local = new System.DateTime(d.Year, d.Month, d.Day, d.Hour, value, d.Second); break;
                 case CalendarField.Second: _local = new System.DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, value); break;
-            }
-        }
-
-        public int Get(CalendarField field)
-        {
-            switch (field)
-            {
-                case CalendarField.Year: return _local.Year;
-                case CalendarField.Month: return _local.Month - 1;
-                case CalendarField.DayOfMonth: return _local.Day;
-                case CalendarField.HourOfDay: return _local.Hour;
-                case CalendarField.Minute: return _local.Minute;
-                default: return _local.Second;
             }
         }
     }

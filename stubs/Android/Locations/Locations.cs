@@ -8,9 +8,6 @@ namespace Android.Locations
 {
     public enum Availability
     {
-        OutOfService = 0,
-        TemporarilyUnavailable = 1,
-        Available = 2
     }
 
     public class Location : Java.Lang.Object
@@ -19,7 +16,6 @@ namespace Android.Locations
         public string Provider { get; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
-        public float Accuracy { get; set; }
         public long Time { get; set; }
     }
 
@@ -47,8 +43,6 @@ namespace Android.Locations
         public string CountryName { get; set; }
         public string CountryCode { get; set; }
         public string PostalCode { get; set; }
-        public string AdminArea { get; set; }
-        public string Locality { get; set; }
         public double Latitude { get; set; }
         public double Longitude { get; set; }
     }
@@ -65,8 +59,6 @@ namespace Android.Locations
         };
 
         public Geocoder(Android.Content.Context context, Java.Util.Locale locale) { }
-
-        public static bool IsPresent => true;
 
         public IList<Address> GetFromLocation(double latitude, double longitude, int maxResults)
         {

@@ -3,9 +3,7 @@ namespace Android.Media
 {
     public enum RingtoneType
     {
-        Ringtone = 1,
-        Notification = 2,
-        Alarm = 4
+        Notification = 2
     }
 
     public static class RingtoneManager
@@ -18,8 +16,7 @@ namespace Android.Net
 {
     public enum ConnectivityType
     {
-        Mobile = 0,
-        Wifi = 1
+        Mobile = 0
     }
 
     public class NetworkInfo : Java.Lang.Object
@@ -27,13 +24,11 @@ namespace Android.Net
         internal NetworkInfo(bool connected) { IsConnected = connected; }
         public bool IsConnected { get; }
         public bool IsConnectedOrConnecting => IsConnected;
-        public bool IsAvailable => true;
     }
 
     public class ConnectivityManager : Java.Lang.Object
     {
         public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
         public NetworkInfo GetNetworkInfo(ConnectivityType networkType) => new NetworkInfo(DeviceRuntime.Current.Connected(networkType));
-        public NetworkInfo ActiveNetworkInfo => new NetworkInfo(DeviceRuntime.Current.Connected(ConnectivityType.Wifi));
     }
 }

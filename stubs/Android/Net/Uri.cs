@@ -11,8 +11,6 @@ namespace Android.Net
 
         public static Uri FromFile(Java.IO.File file) => new Uri("file://" + file.AbsolutePath);
 
-        public string Scheme => _text.Contains(':') ? _text.Substring(0, _text.IndexOf(':')) : null;
-
         public string Path => new System.Uri(_text).AbsolutePath;
 
         public override string ToString() => _text;

@@ -32,7 +32,6 @@ namespace Android.Content
     }
 }
 
-
 namespace Android.Provider
 {
     public static class ContactsContract
@@ -50,11 +49,9 @@ namespace Android.Provider
                     public const string PhotoThumbnailUri = "photo_thumb_uri";
                     public const string HasPhoneNumber = "has_phone_number";
                     public const string LookupKey = "lookup";
-                    public const string Data = "data1";
                     public const string Data1 = "data1";
                     public const string Data2 = "data2";
                     public const string Data3 = "data3";
-                    public const string Data4 = "data4";
                     public const string Data7 = "data7";
                     public const string Data8 = "data8";
                     public const string Data9 = "data9";
@@ -68,7 +65,6 @@ namespace Android.Provider
                 {
                     public const string LookupKey = "lookup";
                     public const string Data = "data1";
-                    public const string Data1 = "data1";
                     public const string Data2 = "data2";
                 }
             }
@@ -78,7 +74,6 @@ namespace Android.Provider
                 public static readonly Android.Net.Uri ContentUri = Android.Net.Uri.Parse("content://com.android.contacts/data/postals");
                 public static class InterfaceConsts
                 {
-                    public const string LookupKey = "lookup";
                     public const string Data4 = "data4";
                     public const string Data7 = "data7";
                     public const string Data8 = "data8";
@@ -97,16 +92,10 @@ namespace Android.Provider
         {
             public static class Media
             {
-                public static readonly Android.Net.Uri ExternalContentUri = Android.Net.Uri.Parse("content://media/external/images/media");
-
                 public static class InterfaceConsts
                 {
                     public const string Data = "_data";
                 }
-
-                /// <summary>Copies the image into the gallery and returns its content URI.</summary>
-                public static string InsertImage(Android.Content.ContentResolver cr, string imagePath, string name, string description) =>
-                    DeviceRuntime.Current.AddToGallery(imagePath, name);
 
                 /// <summary>Stores the bitmap as a JPEG in the gallery and returns its content URI.</summary>
                 public static string InsertImage(Android.Content.ContentResolver cr, Android.Graphics.Bitmap source, string title, string description)
@@ -124,14 +113,5 @@ namespace Android.Provider
 
     public static class Telephony
     {
-        public static class Sms
-        {
-            public static string GetDefaultSmsPackage(Android.Content.Context context) => null;
-        }
-    }
-
-    public static class Settings
-    {
-        public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
     }
 }

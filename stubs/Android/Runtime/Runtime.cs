@@ -9,20 +9,11 @@ namespace Android.Runtime
 {
     public enum JniHandleOwnership
     {
-        DoNotTransfer = 0,
-        TransferLocalRef = 1,
-        TransferGlobalRef = 2
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
     public class GeneratedEnumAttribute : Attribute
     {
-    }
-
-    [AttributeUsage(AttributeTargets.All)]
-    public class PreserveAttribute : Attribute
-    {
-        public bool AllMembers { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Assembly)]

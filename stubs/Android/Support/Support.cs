@@ -20,13 +20,11 @@ namespace Android.Support.V4.App
 
     public class FragmentActivity : Activity
     {
-        public Android.App.FragmentManager SupportFragmentManager => FragmentManager;
     }
 
     public static class ActivityCompat
     {
         public static void RequestPermissions(Activity activity, string[] permissions, int requestCode) => activity.RequestPermissions(permissions, requestCode);
-        public static bool ShouldShowRequestPermissionRationale(Activity activity, string permission) => false;
     }
 
     public class NotificationCompat
@@ -39,7 +37,6 @@ namespace Android.Support.V4.App
             public Builder SetContentText(string text) { _notification.ContentText = text; return this; }
             public Builder SetContentIntent(PendingIntent intent) { _notification.ContentIntent = intent; return this; }
             public Builder SetSmallIcon(int icon) => this;
-            public Builder SetLargeIcon(Android.Graphics.Bitmap icon) => this;
             public Builder SetPriority(int priority) => this;
             public Builder SetSound(Android.Net.Uri sound) => this;
             public Builder SetDefaults(int defaults) { _notification.Defaults = (NotificationDefaults)defaults; return this; }
@@ -49,7 +46,6 @@ namespace Android.Support.V4.App
                 return this;
             }
             public Builder SetStyle(Style style) { if (style is BigTextStyle b && b.Text != null) _notification.ContentText = b.Text; return this; }
-            public Builder SetVibrate(long[] pattern) => this;
             public Notification Build() => _notification;
         }
 
@@ -61,7 +57,6 @@ namespace Android.Support.V4.App
         {
             internal string Text;
             public BigTextStyle BigText(string text) { Text = text; return this; }
-            public BigTextStyle SetBigContentTitle(string title) => this;
         }
     }
 }
@@ -72,12 +67,10 @@ namespace Android.Support.V4.Content
     {
         public static Permission CheckSelfPermission(Context context, string permission) => DeviceRuntime.Current.CheckPermission(permission);
         public static Drawable GetDrawable(Context context, int id) => context.Resources.GetDrawable(id);
-        public static Android.Graphics.Color GetColor(Context context, int id) => context.Resources.GetColor(id);
     }
 
     public abstract class WakefulBroadcastReceiver : BroadcastReceiver
     {
-        public static bool CompleteWakefulIntent(Intent intent) => true;
     }
 }
 
@@ -95,7 +88,6 @@ namespace Android.Support.V7.App
     {
         public Android.App.ActionBar SupportActionBar => ActionBar;
         public void SetSupportActionBar(Android.Support.V7.Widget.Toolbar toolbar) { }
-        public virtual bool OnSupportNavigateUp() { OnBackPressed(); return true; }
     }
 
     public class AlertDialog : Android.App.AlertDialog
@@ -106,15 +98,10 @@ namespace Android.Support.V7.App
         {
             readonly Android.App.AlertDialog.Builder _builder;
             public Builder(Context context) { _builder = new Android.App.AlertDialog.Builder(context); }
-            public Builder(Context context, int theme) : this(context) { }
             public Builder SetTitle(string title) { _builder.SetTitle(title); return this; }
             public Builder SetMessage(string message) { _builder.SetMessage(message); return this; }
-            public Builder SetIcon(int iconId) => this;
-            public Builder SetCancelable(bool cancelable) { _builder.SetCancelable(cancelable); return this; }
-            public Builder SetView(View view) => this;
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { _builder.SetPositiveButton(text, handler); return this; }
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) { _builder.SetNegativeButton(text, handler); return this; }
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { _builder.SetNeutralButton(text, handler); return this; }
             public Android.App.AlertDialog Create() => _builder.Create();
             public Android.App.AlertDialog Show() => _builder.Show();
         }
@@ -134,8 +121,6 @@ namespace Android.Support.V7.Widget
     public class Toolbar : ViewGroup
     {
         public Toolbar(Context context) : base(context) { }
-        public Toolbar(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public string Title { get; set; }
     }
 
     public class RecyclerView : ViewGroup
@@ -144,11 +129,8 @@ namespace Android.Support.V7.Widget
         LayoutManager _layout;
 
         public RecyclerView(Context context) : base(context) { }
-        public RecyclerView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public bool HasFixedSize { get; set; }
-        public Adapter GetAdapter() => _adapter;
-        public LayoutManager GetLayoutManager() => _layout;
         public void SetLayoutManager(LayoutManager layout) { _layout = layout; }
 
         public void SetAdapter(Adapter adapter)
@@ -171,8 +153,6 @@ namespace Android.Support.V7.Widget
             }
         }
 
-        public void ScrollToPosition(int position) { }
-
         public abstract class Adapter : Java.Lang.Object
         {
             internal event Action Changed;
@@ -180,11 +160,7 @@ namespace Android.Support.V7.Widget
             public abstract ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType);
             public abstract void OnBindViewHolder(ViewHolder holder, int position);
             public virtual int GetItemViewType(int position) => 0;
-            public virtual long GetItemId(int position) => position;
             public void NotifyDataSetChanged() => Changed?.Invoke();
-            public void NotifyItemChanged(int position) => Changed?.Invoke();
-            public void NotifyItemRemoved(int position) => Changed?.Invoke();
-            public void NotifyItemInserted(int position) => Changed?.Invoke();
         }
 
         public abstract class ViewHolder : Java.Lang.Object
@@ -192,8 +168,6 @@ namespace Android.Support.V7.Widget
             protected ViewHolder(View itemView) { ItemView = itemView; }
             public View ItemView { get; }
             public int Position { get; internal set; }
-            public int AdapterPosition => Position;
-            public int LayoutPosition => Position;
         }
 
         public abstract class LayoutManager : Java.Lang.Object
@@ -214,7 +188,6 @@ namespace Android.Support.V7.Widget
     public class LinearLayoutManager : RecyclerView.LayoutManager
     {
         public const int Vertical = 1;
-        public const int Horizontal = 0;
         public LinearLayoutManager(Context context) : this(context, Vertical, false) { }
         public LinearLayoutManager(Context context, int orientation, bool reverseLayout) { Orientation = orientation; }
         public int Orientation { get; set; }
@@ -234,16 +207,10 @@ namespace Android.Support.Design.Widget
     public class TextInputLayout : LinearLayout
     {
         public TextInputLayout(Context context) : base(context) { }
-        public TextInputLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public string Hint { get; set; }
-        public string Error { get; set; }
-        public bool ErrorEnabled { get; set; }
     }
 
     public class Snackbar : Java.Lang.Object
     {
-        public const int LengthShort = -1;
-        public const int LengthLong = 0;
         public const int LengthIndefinite = -2;
 
         public string Text { get; private set; }
@@ -260,6 +227,5 @@ namespace Android.Support.Design.Widget
         }
 
         public void Show() => DeviceRuntime.Current.ShowSnackbar(this);
-        public void Dismiss() => DeviceRuntime.Current.ShowSnackbar(null);
     }
 }

@@ -31,32 +31,26 @@ namespace Android.Text
 
     public interface IEditable : ICharSequence
     {
-        int Length();
     }
 
     public class Editable : Java.Lang.Object, IEditable
     {
         readonly string _text;
         public Editable(string text) { _text = text; }
-        public int Length() => _text.Length;
         public override string ToString() => _text;
     }
 
     [Flags]
     public enum SpanTypes
     {
-        ExclusiveExclusive = 33,
-        InclusiveInclusive = 18
+        ExclusiveExclusive = 33
     }
 
     [Flags]
     public enum InputTypes
     {
         ClassText = 1,
-        ClassNumber = 2,
-        ClassPhone = 3,
-        TextVariationPassword = 128,
-        TextVariationEmailAddress = 32
+        TextVariationPassword = 128
     }
 
     public class SpannableString : Java.Lang.Object, ISpanned
@@ -64,14 +58,8 @@ namespace Android.Text
         readonly string _text;
         internal readonly List<(object Span, int Start, int End)> Spans = new List<(object, int, int)>();
         public SpannableString(string text) { _text = text ?? string.Empty; }
-        public int Length() => _text.Length;
         public void SetSpan(Java.Lang.Object what, int start, int end, SpanTypes flags) => Spans.Add((what, start, end));
         public override string ToString() => _text;
-    }
-
-    public static class Html
-    {
-        public static ISpanned FromHtml(string source) => new SpannableString(System.Text.RegularExpressions.Regex.Replace(source ?? string.Empty, "<[^>]+>", string.Empty));
     }
 }
 
@@ -84,12 +72,6 @@ namespace Android.Text.Method
     public class LinkMovementMethod : Java.Lang.Object, IMovementMethod
     {
         public static readonly LinkMovementMethod Instance = new LinkMovementMethod();
-        public static IMovementMethod GetInstance() => Instance;
-    }
-
-    public class PasswordTransformationMethod : Java.Lang.Object
-    {
-        public static readonly PasswordTransformationMethod Instance = new PasswordTransformationMethod();
     }
 }
 
@@ -98,20 +80,5 @@ namespace Android.Text.Style
     public abstract class ClickableSpan : Java.Lang.Object
     {
         public abstract void OnClick(View widget);
-        public virtual void UpdateDrawState(TextPaint ds) { }
-    }
-
-    public class TextPaint : Android.Graphics.Paint
-    {
-        public bool UnderlineText { get; set; }
-    }
-
-    public class UnderlineSpan : Java.Lang.Object
-    {
-    }
-
-    public class ForegroundColorSpan : Java.Lang.Object
-    {
-        public ForegroundColorSpan(Android.Graphics.Color color) { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Widget adapters and adapter views (Spinner, ListView): rows come from the adapter's GetView,
+// Stand-in for Android.Widget adapters and adapter views (Spinner): rows come from the adapter's GetView,
 // a selection raises ItemSelected.
 using System;
 using System.Collections.Generic;
@@ -23,7 +23,6 @@ namespace Android.Widget
 
     public interface ISpinnerAdapter : IAdapter
     {
-        View GetDropDownView(int position, View convertView, ViewGroup parent);
     }
 
     /// <summary>A plain object carried where Android hands back a Java object; its text is the object's.</summary>
@@ -42,14 +41,6 @@ namespace Android.Widget
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
         public virtual View GetDropDownView(int position, View convertView, ViewGroup parent) => GetView(position, convertView, parent);
-        public virtual bool HasStableIds => false;
-        public void NotifyDataSetChanged() => Changed?.Invoke(this, EventArgs.Empty);
-    }
-
-    public abstract class BaseAdapter<T> : BaseAdapter
-    {
-        public abstract T this[int position] { get; }
-        public override Java.Lang.Object GetItem(int position) => new ObjectWrapper(this[position]);
     }
 
     public class ArrayAdapter : BaseAdapter
@@ -65,8 +56,6 @@ namespace Android.Widget
         public override int Count => Items.Count;
         public override Java.Lang.Object GetItem(int position) => Items[position] as Java.Lang.Object ?? new ObjectWrapper(Items[position]);
         public override long GetItemId(int position) => position;
-        public void SetDropDownViewResource(int resource) { _dropDownResource = resource; }
-        public void Clear() { Items.Clear(); NotifyDataSetChanged(); }
 
         /// <summary>Inflates the row layout and shows the item's text in its text view.</summary>
         public override View GetView(int position, View convertView, ViewGroup parent) => Row(_resource, position);
@@ -84,14 +73,9 @@ namespace Android.Widget
 
     public class ArrayAdapter<T> : ArrayAdapter
     {
-        public ArrayAdapter(Context context, int resource) : base(context, resource) { }
         public ArrayAdapter(Context context, int resource, IList<T> objects) : base(context, resource) { Items.AddRange(objects.Cast<object>()); }
-        public ArrayAdapter(Context context, int resource, T[] objects) : base(context, resource) { Items.AddRange(objects.Cast<object>()); }
-        public ArrayAdapter(Context context, int resource, int textViewResourceId, IList<T> objects) : this(context, resource, objects) { }
 
         public new T GetItem(int position) => (T)Items[position];
-        public void Add(T item) { Items.Add(item); NotifyDataSetChanged(); }
-        public int GetPosition(T item) => Items.IndexOf(item);
     }
 
     public abstract class AdapterView : ViewGroup
@@ -101,10 +85,8 @@ namespace Android.Widget
         int _selected = InvalidPosition;
 
         protected AdapterView(Context context) : base(context) { }
-        protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
-        public event EventHandler<ItemClickEventArgs> ItemClick;
 
         public IAdapter RawAdapter => _adapter;
 
@@ -144,8 +126,6 @@ namespace Android.Widget
         public Java.Lang.Object SelectedItem => _selected >= 0 && _adapter != null && _selected < _adapter.Count ? _adapter.GetItem(_selected) : null;
         public long SelectedItemId => _selected >= 0 && _adapter != null && _selected < _adapter.Count ? _adapter.GetItemId(_selected) : long.MinValue;
         public View SelectedView => this is Spinner && ChildCount > 0 ? GetChildAt(0) : null;
-        public int Count => _adapter?.Count ?? 0;
-        public Java.Lang.Object GetItemAtPosition(int position) => _adapter?.GetItem(position);
 
         /// <summary>Selects a position; a change raises ItemSelected, as the platform does after layout.</summary>
         public void SetSelection(int position)
@@ -163,25 +143,9 @@ namespace Android.Widget
                 DeviceRuntime.Current.Post(() => ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, SelectedView, position, _adapter.GetItemId(position))));
         }
 
-        public void SetSelection(int position, bool animate) => SetSelection(position);
-
-        internal void ClickItem(int position)
-        {
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, GetChildAt(position), position, _adapter.GetItemId(position)));
-        }
-
         public class ItemSelectedEventArgs : EventArgs
         {
             public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
-            public AdapterView Parent { get; }
-            public View View { get; }
-            public int Position { get; }
-            public long Id { get; }
-        }
-
-        public class ItemClickEventArgs : EventArgs
-        {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
             public AdapterView Parent { get; }
             public View View { get; }
             public int Position { get; }
@@ -192,28 +156,10 @@ namespace Android.Widget
     public class Spinner : AdapterView
     {
         public Spinner(Context context) : base(context) { }
-        public Spinner(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public ISpinnerAdapter Adapter
         {
             get { return (ISpinnerAdapter)RawAdapter; }
             set { SetRawAdapter(value); }
         }
-        public string Prompt { get; set; }
-    }
-
-    public class ListView : AdapterView
-    {
-        public ListView(Context context) : base(context) { }
-        public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
-        public IListAdapter Adapter
-        {
-            get { return (IListAdapter)RawAdapter; }
-            set { SetRawAdapter(value); }
-        }
-    }
-
-    public class GridView : ListView
-    {
-        public GridView(Context context) : base(context) { }
     }
 }

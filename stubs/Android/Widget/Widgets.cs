@@ -55,42 +55,22 @@ namespace Android.Widget
                 foreach (var span in _spans.Spans)
                     (span.Span as Android.Text.Style.ClickableSpan)?.OnClick(this);
         }
-
-        public void SetText(string text, BufferType type) { Text = text; }
-        public void SetText(int resid) { Text = Resources.GetString(resid); }
         public string Hint { get; set; }
         public string Error { get; set; }
         public InputTypes InputType { get; set; }
-        public GravityFlags Gravity { get; set; }
         public Typeface Typeface { get; private set; }
         public Color CurrentTextColor { get; private set; } = Color.Black;
-        public float TextSize { get; set; } = 14;
         public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
-        public PaintFlags PaintFlags { get; set; }
         public int MaxLines { get; private set; }
         public Drawable CompoundRight { get; private set; }
 
         public void SetError(string error, Drawable icon) { Error = error; }
         public void SetTextColor(Color color) { CurrentTextColor = color; }
-        public void SetHintTextColor(Color color) { }
         public void SetTypeface(Typeface tf, TypefaceStyle style) { Typeface = tf; }
-        public void SetTextSize(ComplexUnitType unit, float size) { TextSize = size; }
         public void SetMaxLines(int maxLines) { MaxLines = maxLines; }
         public void SetSingleLine() { MaxLines = 1; }
-        public void SetSingleLine(bool singleLine) { MaxLines = singleLine ? 1 : 0; }
         public void SetCompoundDrawables(Drawable left, Drawable top, Drawable right, Drawable bottom) { CompoundRight = right; }
-        public void SetCompoundDrawablesWithIntrinsicBounds(Drawable left, Drawable top, Drawable right, Drawable bottom) { CompoundRight = right; }
         public void SetCompoundDrawablesWithIntrinsicBounds(int left, int top, int right, int bottom) { CompoundRight = right == 0 ? null : Resources.GetDrawable(right); }
-        public void SetTextAppearance(Context context, int resId) { }
-        public void SetHighlightColor(Color color) { }
-        public void Append(string text) { Text = Text + text; }
-
-        public enum BufferType
-        {
-            Normal,
-            Spannable,
-            Editable
-        }
     }
 
     public class EditText : TextView
@@ -99,55 +79,30 @@ namespace Android.Widget
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public EditText(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle) { }
         public EditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-        public void SetSelection(int index) { }
-        public void SelectAll() { }
-    }
-
-    public class AutoCompleteTextView : EditText
-    {
-        public AutoCompleteTextView(Context context) : base(context) { }
     }
 
     public class Button : TextView
     {
         public Button(Context context) : base(context) { }
-        public Button(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class ImageView : View
     {
         public ImageView(Context context) : base(context) { }
-        public ImageView(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public Drawable Drawable { get; private set; }
-        public ScaleType ScaleType { get; private set; }
         public void SetImageBitmap(Bitmap bm) { Drawable = bm == null ? null : new BitmapDrawable(bm); }
         public void SetImageResource(int resId) { Drawable = resId == 0 ? null : Resources.GetDrawable(resId); }
-        public void SetImageDrawable(Drawable drawable) { Drawable = drawable; }
-        public void SetImageURI(Android.Net.Uri uri) { Drawable = uri == null ? null : new BitmapDrawable(BitmapFactory.DecodeFile(uri.Path)); }
-        public void SetScaleType(ScaleType scaleType) { ScaleType = scaleType; }
-        public void SetColorFilter(Color color) { }
-    }
-
-    public enum ScaleType
-    {
-        Center,
-        CenterCrop,
-        CenterInside,
-        FitCenter,
-        FitXy
     }
 
     public class ImageButton : ImageView
     {
         public ImageButton(Context context) : base(context) { }
-        public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class CompoundButton : Button
     {
         bool _checked;
         public CompoundButton(Context context) : base(context) { }
-        public CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
 
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
@@ -177,18 +132,11 @@ namespace Android.Widget
     public class CheckBox : CompoundButton
     {
         public CheckBox(Context context) : base(context) { }
-        public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs) { }
     }
 
     public class Switch : CompoundButton
     {
         public Switch(Context context) : base(context) { }
-        public Switch(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class RadioButton : CompoundButton
-    {
-        public RadioButton(Context context) : base(context) { }
     }
 
     public enum Orientation
@@ -200,53 +148,12 @@ namespace Android.Widget
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context) : base(context) { }
-        public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public Orientation Orientation { get; set; } = Orientation.Vertical;
-
-        public new class LayoutParams : ViewGroup.MarginLayoutParams
-        {
-            public LayoutParams(int width, int height) : base(width, height) { }
-            public LayoutParams(int width, int height, float weight) : base(width, height) { Weight = weight; }
-            public float Weight { get; set; }
-            public GravityFlags Gravity { get; set; }
-        }
-    }
-
-    public class RelativeLayout : ViewGroup
-    {
-        public RelativeLayout(Context context) : base(context) { }
     }
 
     public class FrameLayout : ViewGroup
     {
         public FrameLayout(Context context) : base(context) { }
-        public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs) { }
-    }
-
-    public class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context) { }
-        public void FullScroll(FocusSearchDirection direction) { }
-        public void ScrollTo(int x, int y) { }
-    }
-
-    public enum FocusSearchDirection
-    {
-        Up = 33,
-        Down = 130
-    }
-
-    public class HorizontalScrollView : FrameLayout
-    {
-        public HorizontalScrollView(Context context) : base(context) { }
-    }
-
-    public class ProgressBar : View
-    {
-        public ProgressBar(Context context) : base(context) { }
-        public int Progress { get; set; }
-        public int Max { get; set; } = 100;
-        public bool Indeterminate { get; set; }
     }
 
     public class NumberPicker : LinearLayout
@@ -262,8 +169,6 @@ namespace Android.Widget
             _input = new EditText(context);
             AddView(_input);
         }
-
-        public NumberPicker(Context context, IAttributeSet attrs) : this(context) { }
 
         public event EventHandler<ValueChangeEventArgs> ValueChanged;
 
@@ -282,7 +187,6 @@ namespace Android.Widget
         }
         public bool WrapSelectorWheel { get; set; } = true;
         public string[] DisplayedValues { get; set; }
-        public DescendantFocusability DescendantFocusability { get; set; }
 
         public int Value
         {
@@ -308,13 +212,6 @@ namespace Android.Widget
         }
     }
 
-    public enum DescendantFocusability
-    {
-        BeforeDescendants,
-        AfterDescendants,
-        BlockDescendants
-    }
-
     public class DatePicker : FrameLayout
     {
         public DatePicker(Context context) : base(context) { }
@@ -324,8 +221,6 @@ namespace Android.Widget
         public int DayOfMonth { get; private set; }
         /// <summary>Milliseconds since 1970; 0 means no limit.</summary>
         public long MaxDate { get; set; }
-        public long MinDate { get; set; }
-        public DateTime DateTime => new DateTime(Year, Month + 1, DayOfMonth);
         public void UpdateDate(int year, int month, int dayOfMonth) { Year = year; Month = month; DayOfMonth = dayOfMonth; }
     }
 
@@ -343,6 +238,5 @@ namespace Android.Widget
         public static Toast MakeText(Context context, int resId, ToastLength duration) => new Toast { Text = Android.Content.Res.Resources.System.GetString(resId) };
 
         public void Show() => DeviceRuntime.Current.ShowToast(Text);
-        public void SetGravity(GravityFlags gravity, int xOffset, int yOffset) { }
     }
 }

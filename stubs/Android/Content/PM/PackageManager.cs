@@ -15,38 +15,12 @@ namespace Android.Content.PM
 
     public enum ScreenOrientation
     {
-        Unspecified = -1,
-        Landscape = 0,
         Portrait = 1
-    }
-
-    public enum LaunchMode
-    {
-        Multiple = 0,
-        SingleTop = 1,
-        SingleTask = 2,
-        SingleInstance = 3
-    }
-
-    [Flags]
-    public enum ConfigChanges
-    {
-        Orientation = 128,
-        ScreenSize = 1024,
-        KeyboardHidden = 32
-    }
-
-    public enum Protection
-    {
-        Normal = 0,
-        Dangerous = 1,
-        Signature = 2
     }
 
     [Flags]
     public enum PackageInfoFlags
     {
-        Activities = 1,
         MatchDefaultOnly = 65536
     }
 
@@ -112,8 +86,6 @@ namespace Android
             public const string ReadContacts = "android.permission.READ_CONTACTS";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
-            public const string SendSms = "android.permission.SEND_SMS";
-            public const string CallPhone = "android.permission.CALL_PHONE";
         }
     }
 }

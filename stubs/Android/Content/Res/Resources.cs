@@ -99,8 +99,6 @@ namespace Android.Content.Res
             throw new NotFoundException("String resource " + name + " is missing from values/strings.xml");
         }
 
-        public string GetString(int id, params object[] args) => string.Format(GetString(id), args);
-
         /// <summary>A layout attribute's text: "@string/name" is looked up, anything else is literal.</summary>
         public string ResolveText(string value)
         {
@@ -124,22 +122,5 @@ namespace Android.Content.Res
             }
             throw new NotFoundException("Drawable file res/" + folder + "/" + name + " is missing");
         }
-
-        public Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
-
-        public Color GetColor(int id) => Color.Black;
-
-        public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics();
-
-        public class Theme : Java.Lang.Object
-        {
-        }
-    }
-
-    public class DisplayMetrics
-    {
-        public int WidthPixels => Bitmap.ScreenWidth;
-        public int HeightPixels => 1280;
-        public float Density => 1;
     }
 }
