@@ -26,10 +26,5 @@ namespace BelteVel.Droid.Helpers
             }
             return view;
         }
-
-        public override View GetDropDownView(int position, View convertView, ViewGroup parent)
-        {
-            return GetView(position, convertView, parent);
-        }
     }
 }

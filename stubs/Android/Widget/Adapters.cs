@@ -17,10 +17,6 @@ namespace Android.Widget
         View GetView(int position, View convertView, ViewGroup parent);
     }
 
-    public interface IListAdapter : IAdapter
-    {
-    }
-
     public interface ISpinnerAdapter : IAdapter
     {
     }
@@ -33,14 +29,13 @@ namespace Android.Widget
         public override string ToString() => Value?.ToString();
     }
 
-    public abstract class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter
+    public abstract class BaseAdapter : Java.Lang.Object, ISpinnerAdapter
     {
         internal event EventHandler Changed;
         public abstract int Count { get; }
         public abstract Java.Lang.Object GetItem(int position);
         public abstract long GetItemId(int position);
         public abstract View GetView(int position, View convertView, ViewGroup parent);
-        public virtual View GetDropDownView(int position, View convertView, ViewGroup parent) => GetView(position, convertView, parent);
     }
 
     public class ArrayAdapter : BaseAdapter
@@ -48,9 +43,8 @@ namespace Android.Widget
         protected readonly Context _context;
         protected readonly int _resource;
         internal readonly List<object> Items = new List<object>();
-        int _dropDownResource;
 
-        public ArrayAdapter(Context context, int resource) { _context = context; _resource = resource; _dropDownResource = resource; }
+        public ArrayAdapter(Context context, int resource) { _context = context; _resource = resource; }
 
         public Context Context => _context;
         public override int Count => Items.Count;
@@ -58,12 +52,9 @@ namespace Android.Widget
         public override long GetItemId(int position) => position;
 
         /// <summary>Inflates the row layout and shows the item's text in its text view.</summary>
-        public override View GetView(int position, View convertView, ViewGroup parent) => Row(_resource, position);
-        public override View GetDropDownView(int position, View convertView, ViewGroup parent) => Row(_dropDownResource, position);
-
-        View Row(int resource, int position)
+        public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            var view = LayoutInflater.From(_context).Inflate(resource, null, false);
+            var view = LayoutInflater.From(_context).Inflate(_resource, null, false);
             var text = view as TextView ?? (view as ViewGroup)?.Children.OfType<TextView>().FirstOrDefault();
             if (text != null)
                 text.Text = Items[position]?.ToString();
