@@ -17,8 +17,8 @@ namespace BelteVel.Tests
         [Fact]
         public void OffenderMap_ShowsOffendersWithinTheChosenRadius()
         {
-            ChildIdTests.Home();
-            var map = TestDevice.Do("tap tabMaps", "tap btnOffenderMap", "permission allow", "location 47.6062 -122.3321", "tap btnOffenderMap");
+            MapsTab();
+            var map = TestDevice.Do("tap btnOffenderMap", "permission allow");
             Assert.Contains("fragment: SexOffenderFragment", map);
             var markers = Markers(map);
             Assert.Equal(3, markers.Length);

@@ -108,7 +108,7 @@ namespace BelteVel.Tests
         [InlineData("start ViewPushNotificationActivity", "message TextView")]
         [InlineData("start SettingsActivity", "txtVersion TextView \"1.0\"")]
         [InlineData("start SexOffenderActivity", "crimeMileSpinner Spinner")]
-        [InlineData("start CrimeActivity|location 47.6062 -122.3321|tap btnSearchCrime", "icon theft1")]
+        [InlineData("start CrimeActivity|location 51.5074 -0.1278|tap btnSearchCrime", "College Station, TX\" icon theft1")]
         [InlineData("network", "toast: Activated")]
         public void OtherScreens_OpenAsFarAsTheirCodeAllows(string command, string expected)
         {

@@ -26,12 +26,13 @@ namespace BelteVel.Tests
         }
 
         [Fact]
-        public void ShareApp_ByEmailTextAndTwitter()
+        public void ShareApp_ByEmailTextTwitterAndFacebook()
         {
             ChildIdTests.Home();
             var mail = Outbox(TestDevice.Do("tap btnShareId", "tap imgEmail"));
             Assert.Contains("type=message/rfc822 SUBJECT=Amber ID Alert TEXT=Pat Lee invites you", mail);
             Assert.Contains("toast: Twitter app isn't found", TestDevice.Do("result ok", "tap imgTwitter"));
+            Assert.Contains("toast: Facebook app isn't found", TestDevice.Do("tap imgFacebook"));
 
             _ = Contacts.Value;
             var contacts = TestDevice.Do("tap imgText", "permission allow");

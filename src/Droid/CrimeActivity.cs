@@ -375,9 +375,7 @@ namespace BelteVel.Droid
         public void OnLocationChanged(Location location)
         {
             var countryName = GetCountryName(location.Latitude, location.Longitude);
-            // GetCountryName returns null when no address is found, and ToLower on null throws
-            // here.
-            if (!countryName.ToLower().Equals("united states") && !countryName.ToLower().Equals("canada"))
+            if (countryName == null || !countryName.ToLower().Equals("united states") && !countryName.ToLower().Equals("canada"))
             {
                 longitude = -96.3647;
                 latitude = 30.639;

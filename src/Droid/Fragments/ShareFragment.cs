@@ -146,6 +146,21 @@ namespace BelteVel.Droid.Fragments
 
         private void BtnFacebook_Click(object sender, EventArgs e)
         {
+            string content = GetString(Resource.String.ShareScreen_EmailContent).Replace("[Parent]", ParentName);
+            Intent facebookIntent = new Intent(Intent.ActionSend);
+            facebookIntent.PutExtra(Intent.ExtraText, content);
+            facebookIntent.SetType("text/plain");
+            // As for Twitter: the first plain-text ACTION_SEND activity of the Facebook app is used.
+            foreach (ResolveInfo resInfo in Activity.PackageManager.QueryIntentActivities(facebookIntent, PackageInfoFlags.MatchDefaultOnly))
+            {
+                if (resInfo.ActivityInfo.PackageName.StartsWith("com.facebook.katana"))
+                {
+                    facebookIntent.SetClassName(resInfo.ActivityInfo.PackageName, resInfo.ActivityInfo.Name);
+                    StartActivity(facebookIntent);
+                    return;
+                }
+            }
+            Toast.MakeText(MainActivity, "Facebook app isn't found", ToastLength.Long).Show();
         }
 
         private void BtnTwitter_Click(object sender, EventArgs e)
