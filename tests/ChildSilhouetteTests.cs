@@ -41,6 +41,10 @@ namespace BelteVel.Tests
             Assert.Equal(Tuple.Create(string.Empty, -1), grid.UpdatePointsList(36, true, marks));
             Assert.Empty(marks);
             Assert.Empty(grid.FrontSelectedDataPoints);
+
+            var copy = grid.DeepCopy();
+            Assert.Equal(Tuple.Create("Front", 36), copy.UpdatePointsList(36, true, marks));
+            Assert.Empty(grid.FrontSelectedDataPoints);
         }
 
         [Fact]

@@ -68,10 +68,10 @@ namespace BelteVel.APIManager
         {
 
             OAuthHttpClient<AmberUserDTO> client = new OAuthHttpClient<AmberUserDTO>();
-             return Task.Run(() =>
+             return await Task.Run(() =>
             {
                 return client.Get("AmberUser", "GetUserDetail", true);
-            }).Result;
+            });
         }
 
         public async Task<TokenIdentity> RequestRefreshToken()

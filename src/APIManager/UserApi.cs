@@ -59,7 +59,7 @@ namespace BelteVel.APIManager
             client.Parameters.Add("password", password);
             await Task.Run(() =>
             {
-                return client.Get("AmberUser", "ResetPassword", true);
+                return client.Post("AmberUser", "ResetPassword", client.Parameters, false);
             });
             return client.Response;
         }
@@ -72,7 +72,7 @@ namespace BelteVel.APIManager
             client.Parameters.Add("newPassword", newPassword);
             await Task.Run(() =>
             {
-                return client.Get("AmberUser", "ChangePassword", true);
+                return client.Post("AmberUser", "ChangePassword", client.Parameters, false);
             });
             return client.Response;
         }

@@ -111,9 +111,9 @@ namespace BelteVel.CustomClasses
             var rectInWidth = Convert.ToInt32(Math.Floor(roundedLastTouchX / WidthPixelsPerLine));
             var rectInHeight = Convert.ToInt32(Math.Floor(roundedLastTouchY / HeightPixelsPerLine));
 
-            // The side is decided from the rounded x here. IsFrontBack and UpdatePointsList
-            // compare the unrounded LastTouchX instead.
-            if (roundedLastTouchX >= ScreenMidPoint)
+            // The side is decided from the unrounded LastTouchX, as in IsFrontBack and
+            // UpdatePointsList.
+            if (LastTouchX >= ScreenMidPoint)
             {
                 dataPoint = (Convert.ToInt32(rectInWidth * NumberOfRectanglesInHeight) + rectInHeight);
                 // Subtracts 15 * (10 + 3) = 195 so the back half starts 13 columns in. Example:
@@ -234,9 +234,9 @@ namespace BelteVel.CustomClasses
 		}
 
 		/// <summary>
-		/// MemberwiseClone already copies the value-typed properties, so the assignments below
-		/// change nothing. The dictionaries, including both selected sets, are still the source's
-		/// instances. Selecting on the copy alters the source.
+		/// MemberwiseClone already copies the value-typed properties; the region tables and both
+		/// selected sets are copied into new dictionaries, so selecting on the copy leaves the
+		/// source alone.
 		/// </summary>
 		public ChildSilhouette DeepCopy()
 		{
@@ -249,6 +249,12 @@ namespace BelteVel.CustomClasses
             childSilhouette.ScreenHeight = ScreenHeight;
             childSilhouette.HeightPixelsPerLine = HeightPixelsPerLine;
             childSilhouette.WidthPixelsPerLine = WidthPixelsPerLine;
+            childSilhouette.AndroidFrontDataPoints = new Dictionary<int, string>(AndroidFrontDataPoints);
+            childSilhouette.AndroidBackDataPoints = new Dictionary<int, string>(AndroidBackDataPoints);
+            childSilhouette.FrontDataPoints = new Dictionary<int, string>(FrontDataPoints);
+            childSilhouette.BackDataPoints = new Dictionary<int, string>(BackDataPoints);
+            childSilhouette.FrontSelectedDataPoints = FrontSelectedDataPoints == null ? null : new Dictionary<int, string>(FrontSelectedDataPoints);
+            childSilhouette.BackSelectedDataPoints = BackSelectedDataPoints == null ? null : new Dictionary<int, string>(BackSelectedDataPoints);
             return childSilhouette;
 		}
 
@@ -284,7 +290,7 @@ namespace BelteVel.CustomClasses
                     { 40, "Right Lower Thigh" },
                     { 41, "Right Knee" },
                     { 42, "Right Upper Calf" },
-                    { 43, "Right Upper Calf" },
+                    { 43, "Right Lower Calf" },
                     { 44, "Right Feet" },
 
                     { 94, "Left Upper Shoulder" },
@@ -301,7 +307,7 @@ namespace BelteVel.CustomClasses
                     { 70, "Left Lower Thigh" },
                     { 71, "Left Knee" },
                     { 72, "Left Upper Calf" },
-                    { 73, "Left Upper Calf" },
+                    { 73, "Left Lower Calf" },
                     { 74, "Left Feet" },
 
                     { 34, "Right Upper Chest" },
@@ -350,7 +356,7 @@ namespace BelteVel.CustomClasses
                     { 40, "Left Lower Thigh" },
                     { 41, "Left Knee" },
                     { 42, "Left Upper Calf" },
-                    { 43, "Left Upper Calf" },
+                    { 43, "Left Lower Calf" },
                     { 44, "Left Feet" },
                     { 53, "Left Buttock" },
                     { 54, "Left Buttock" },
@@ -370,7 +376,7 @@ namespace BelteVel.CustomClasses
                     { 70, "Right Lower Thigh" },
                     { 71, "Right Knee" },
                     { 72, "Right Upper Calf" },
-                    { 73, "Right Upper Calf" },
+                    { 73, "Right Lower Calf" },
                     { 74, "Right Feet" },
                     { 19, "Left Upper Shoulder " },
                     { 20, "Left Lower Shoulder " },

@@ -43,22 +43,23 @@ namespace ApiServer
                         Store.Outbox(user.Email, "Your password reset code is " + user.ResetCode);
                         return (true, new { user.Id, user.Username, user.Email }, (string)null);
                     });
+                // The reset code and passwords are read from the POST body, never from the query.
                 case "amberuser/resetpassword":
                     return store.Change(d =>
                     {
                         var user = d.Users.FirstOrDefault(u => u.Id.ToString() == call["userId"]);
-                        if (user == null || user.ResetCode == null || user.ResetCode != call["activationCode"])
+                        if (user == null || user.ResetCode == null || user.ResetCode != S(call.Body, "activationCode"))
                             return (false, (object)false, "The reset code is incorrect.");
-                        if (string.IsNullOrEmpty(call["password"]))
+                        if (string.IsNullOrEmpty(S(call.Body, "password")))
                             return (false, false, "The new password is empty.");
-                        Store.SetPassword(user, call["password"]);
+                        Store.SetPassword(user, S(call.Body, "password"));
                         user.ResetCode = null;
                         return (true, true, (string)null);
                     });
                 case "amberuser/changepassword":
-                    return ChangePassword(call, call["userId"], call["oldPassword"], call["newPassword"], store);
+                    return ChangePassword(call, call["userId"], S(call.Body, "oldPassword"), S(call.Body, "newPassword"), store);
                 case "account/changeparentpassword":
-                    return ChangePassword(call, call["parentId"], call["oldPassword"], call["newPassword"], store);
+                    return ChangePassword(call, call["parentId"], S(call.Body, "oldPassword"), S(call.Body, "newPassword"), store);
                 case "amberuser/updateuserinformation":
                     return store.Change(d =>
                     {
