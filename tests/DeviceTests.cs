@@ -29,13 +29,14 @@ namespace BelteVel.Tests
             TestDevice.Start(new IdentityModel());
             var name = "dev" + Guid.NewGuid().ToString("N").Substring(0, 8);
             SignUpForm(name);
-            Assert.Contains("toast: Please accept terms and conditions", TestDevice.Do("tap btnSignUp"));
+            Assert.Contains("toast: Please accept terms and conditions", TestDevice.Do("pick language 1", "tap btnSignUp"));
             Assert.Contains("== ActivationCodeActivity", TestDevice.Do("tap checkbox_terms_and_conditions", "tap btnSignUp"));
 
             Assert.Contains("Your Activation code is incorrect, please try again", TestDevice.Do("type txtCode nope", "tap ActivationCode_btnSend"));
             var screen = TestDevice.Do("type txtCode " + TestServer.Outbox(name + "@mail.example"), "tap ActivationCode_btnSend");
             Assert.Contains("== AmberHomeActivity | Dashboard", screen);
             Assert.Equal(AccountStatus.ACTIVE, IdentityModel.Current.Status);
+            Assert.Equal(2, IdentityModel.Current.Parent.LanguageId);
         }
 
         [Fact]
@@ -43,19 +44,23 @@ namespace BelteVel.Tests
         {
             TestDevice.Start(new IdentityModel());
             var weak = SignUpForm("weak" + Guid.NewGuid().ToString("N").Substring(0, 6), "abcdef", "abcdef");
+            Assert.Contains("error \"Medium\"", weak);
             Assert.Contains("== CreateAccountActivity", TestDevice.Do("tap checkbox_terms_and_conditions", "tap btnSignUp"));
 
             var mismatch = TestDevice.Do("type txtPassword secret12", "type txtConfirmPassword secret13");
             Assert.Contains("error \"Password not match\"", mismatch);
             Assert.Contains("== CreateAccountActivity", TestDevice.Do("tap btnSignUp"));
+            Assert.Contains("== CreateAccountActivity", TestDevice.Do("type txtConfirmPassword secret12", "type txtPassword secret14", "tap btnSignUp"));
 
             var badMail = TestDevice.Do("type txtConfirmPassword secret12", "type txEmailAddress not-an-email", "type txtFirstName Ann");
             Assert.Contains("error \"Email format is not correct\"", badMail);
             Assert.Contains("== CreateAccountActivity", TestDevice.Do("tap btnSignUp"));
+            var typedLast = TestDevice.Do("type txtPassword secret12", "type txEmailAddress ok@mail.example", "type txtFirstName Ann", "type txEmailAddress still-bad", "tap btnSignUp");
+            Assert.Contains("== CreateAccountActivity", typedLast);
 
             var draft = TestDevice.Do("up", "tap btnSignUp");
             Assert.Contains("txtFirstName EditText \"Ann\"", draft);
-            Assert.Contains("txEmailAddress EditText \"not-an-email\"", draft);
+            Assert.Contains("txEmailAddress EditText \"still-bad\"", draft);
 
             var taken = TestDevice.Do("type txtUsername " + TestServer.SignedInParent().Username, "type txEmailAddress taken@mail.example",
                 "type txtPassword secret12", "type txtConfirmPassword secret12", "tap checkbox_terms_and_conditions", "tap btnSignUp");

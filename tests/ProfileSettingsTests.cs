@@ -58,7 +58,9 @@ namespace BelteVel.Tests
             Assert.Contains("toast: Unable to proceed. Check your fields.", TestDevice.Do("tap btnResetPassword"));
             var wrong = TestDevice.Do("type txtPassword nope", "type txtnew fresh123", "type txtconfirm fresh123", "tap btnResetPassword");
             Assert.Contains("toast: The old password is incorrect.", wrong);
-            Assert.Contains("== LoginActivity", TestDevice.Do("type txtPassword secret1", "tap btnResetPassword"));
+            var unconfirmed = TestDevice.Do("type txtPassword secret1", "type txtconfirm fresh124", "tap btnResetPassword");
+            Assert.Contains("toast: Unable to proceed. Check your fields.", unconfirmed);
+            Assert.Contains("== LoginActivity", TestDevice.Do("type txtconfirm fresh123", "tap btnResetPassword"));
             Assert.Contains("== AmberHomeActivity", TestDevice.Do("type txtUsername " + parent.Username, "type txtPassword fresh123", "tap btnLogin"));
         }
 
@@ -107,7 +109,7 @@ namespace BelteVel.Tests
         [InlineData("start CreateIdActivity", "== CreateIdActivity")]
         [InlineData("start ViewPushNotificationActivity", "message TextView")]
         [InlineData("start SettingsActivity", "txtVersion TextView \"1.0\"")]
-        [InlineData("start SexOffenderActivity", "crimeMileSpinner Spinner")]
+        [InlineData("start SexOffenderActivity|location 47.6062 -122.3321", "\"John Doe , no photo\"")]
         [InlineData("start CrimeActivity|location 51.5074 -0.1278|tap btnSearchCrime", "College Station, TX\" icon theft1")]
         [InlineData("network", "toast: Activated")]
         public void OtherScreens_OpenAsFarAsTheirCodeAllows(string command, string expected)

@@ -98,8 +98,7 @@ namespace BelteVel.Droid
             progress.Show();
             var oldpassword = ((EditText)FindViewById(Resource.Id.txtPassword)).Text;
             var etPassword = ((EditText)FindViewById(Resource.Id.txtnew)).Text;
-            // Only the old and new fields decide the outcome; a mismatched confirm field does not
-            // block the request.
+            // The old and new fields must be filled and the confirm field must match the new one.
             if (!onSaveValidation())
             {
 
@@ -138,8 +137,8 @@ namespace BelteVel.Droid
             progress.Hide();
         }
         /// <summary>
-        /// Runs the helper on all three fields so each shows its own marker, but only old and new
-        /// feed the result.
+        /// Runs the helper on all three fields so each shows its own marker; old and new must be
+        /// filled and the confirm field must equal the new one.
         /// </summary>
         public bool onSaveValidation()
         {
@@ -150,7 +149,8 @@ namespace BelteVel.Droid
             bool isValidNewPassword = ValidationHelper1.ValidateTextControl((EditText)FindViewById(Resource.Id.txtnew), img);
             ValidationHelper1.ValidateTextControl((EditText)FindViewById(Resource.Id.txtconfirm), img);
            
-            IsValid = isValidOldPassword && isValidNewPassword;
+            IsValid = isValidOldPassword && isValidNewPassword
+                && ((EditText)FindViewById(Resource.Id.txtnew)).Text == ((EditText)FindViewById(Resource.Id.txtconfirm)).Text;
             return IsValid;
         }
 

@@ -31,13 +31,13 @@ namespace BelteVel.Droid
         protected static LinearLayout lnrChild;
         LinearLayout tempLayout;
         /// <summary>
-        /// Field initialisers run at construction and read IdentityModel.Current.Child and Parent,
-        /// so both must be set before this activity starts.
+        /// Field initialisers run at construction and read IdentityModel.Current.Child and Parent;
+        /// Parent must be set, and Child, cleared in OnCreate, is read as null on a recreation.
         /// </summary>
-        string filename = IdentityModel.Current.Child.ChildId + "-" + "11111";
+        string filename = IdentityModel.Current.Child?.ChildId + "-" + "11111";
         string pathPdf = "";
         string parentName = IdentityModel.Current.Parent.FirstName + " " + IdentityModel.Current.Parent.LastName;
-        string childName = IdentityModel.Current.Child.FirstName + " " + IdentityModel.Current.Child.LastName;
+        string childName = IdentityModel.Current.Child?.FirstName + " " + IdentityModel.Current.Child?.LastName;
         string data ="";
 
       protected override void OnCreate(Bundle savedInstanceState)
@@ -155,13 +155,14 @@ namespace BelteVel.Droid
         }
 
         /// <summary>
-        /// Shows the same toast for every returning request, whether the SMS, viewer or add-child
-        /// flow and whatever the result code.
+        /// Shows the same toast for every request that returns Ok, whether the SMS, viewer or
+        /// add-child flow.
         /// </summary>
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
 
-            Android.Widget.Toast.MakeText(this, "Success", ToastLength.Long).Show();
+            if (resultCode == Result.Ok)
+                Android.Widget.Toast.MakeText(this, "Success", ToastLength.Long).Show();
         }
     }
 }

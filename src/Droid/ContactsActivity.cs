@@ -44,24 +44,26 @@ namespace BelteVel.Droid
          progressText = "Loading Contacts...";
          var   progress = Progress();
 
-            // View lookup and adapter construction run off the UI thread; only SetAdapter and
-            // hiding the dialog are marshalled back.
+            // The adapter (which reads the contacts) is built off the UI thread; the views are set
+            // up and the dialog hidden back on it.
             Task.Factory.StartNew(() => {
                
-                RecyclerView recyclerView = FindViewById<RecyclerView>(Resource.Id.mRecyclerView);
-                recyclerView.HasFixedSize=(true);
-                LinearLayoutManager layoutManager = new LinearLayoutManager(this);
-                recyclerView.SetLayoutManager(layoutManager);
                 ContactsAdapter adapter = new ContactsAdapter(this);
                 adapter.selectID += Contact_selectID;
                 RunOnUiThread(()=> {
 
+                    RecyclerView recyclerView = FindViewById<RecyclerView>(Resource.Id.mRecyclerView);
+                    recyclerView.HasFixedSize=(true);
+                    LinearLayoutManager layoutManager = new LinearLayoutManager(this);
+                    recyclerView.SetLayoutManager(layoutManager);
                     recyclerView.SetAdapter(adapter);
                     progress.Hide();
 
                 });
             }).ContinueWith(t => {
-
+                // A failed load hides the dialog and says so instead of leaving the screen loading.
+                if (t.IsFaulted)
+                    RunOnUiThread(() => { progress.Hide(); Toast.MakeText(this, "Unable to load contacts", ToastLength.Long).Show(); });
             });
            
          
@@ -73,8 +75,8 @@ namespace BelteVel.Droid
             // Contains relies on Contact equality, so toggling works only when the adapter passes
             // the same instance or Contact defines equality.
             var isExist = contact.Contains(e);
-            // IsShare is set to true even when the contact is being deselected.
-            e.IsShare = true;
+            // IsShare follows the selection: true when added, false when removed.
+            e.IsShare = !isExist;
                 if (!isExist)
                 {
                     contact.Add(e);

@@ -45,8 +45,8 @@ namespace BelteVel.Droid
 
             var txConfirmPassword =
                 (EditText)FindViewById(Resource.Id.txtConfirmPassword);
-            // Only edits to the confirm field update the match flag; editing the password alone
-            // leaves the earlier result in place.
+            // Edits to the confirm field update the match flag; sign-up checks it again, since the
+            // password may have been edited after.
             txConfirmPassword.TextChanged += CreateAccountActivity_TextChanged;
 
             var txEmailAddress =
@@ -135,6 +135,7 @@ namespace BelteVel.Droid
             {
                 var imgErrorResID = Resources.GetDrawable(Resource.Mipmap.Error);
                 imgErrorResID.SetBounds(0, 0, imgErrorResID.IntrinsicWidth, imgErrorResID.IntrinsicHeight);
+                txt.SetError(strengthValue, imgErrorResID);
                 _IsPasswordStength = false;
                 return;
             }
@@ -234,6 +235,10 @@ namespace BelteVel.Droid
             var txtPhoneNumber =
                 (EditText)FindViewById(Resource.Id.txtPhoneNumber);
 
+            // The password may have changed since the confirm field, and the e-mail field may still
+            // have focus (tapping the button does not take it), so both are checked again here.
+            CreateAccountActivity_TextChanged(txPassword, null);
+            txtEmailAddress_FocusChange(txEmailAddress, new View.FocusChangeEventArgs(false));
             var img = ApplicationContext.Resources.GetDrawable(Resource.Mipmap.Error);
             img.SetBounds(0, 0, img.IntrinsicWidth, img.IntrinsicHeight);
             // Username, names, e-mail and password are required; address, city, zip, state and
@@ -272,8 +277,9 @@ namespace BelteVel.Droid
                 var _State = txtState.Text;
                 var _Zip = txtZip.Text;
                 var _City = txtCity.Text;
-                // The language sent is always 1, whatever the spinner shows.
-                int _LanguageId = 1;
+                // The language sent is the Id of the one the spinner shows.
+                var language = FindViewById<Spinner>(Resource.Id.language);
+                int _LanguageId = ((ArrayAdapter<Language>)language.Adapter).GetItem(language.SelectedItemPosition).Id;
                 parent.FirstName = _FirstName;
                 parent.LastName = _LastName;
                 parent.Username = _UserName;
@@ -318,7 +324,7 @@ namespace BelteVel.Droid
                         ? result.Message : "Unable to Sign up. Please try again.", ToastLength.Short).Show();
                 }
                 // Reached on both the success and failure paths after the call.
-                progress.Hide();
+                progress.Dismiss();
             }
         }
 

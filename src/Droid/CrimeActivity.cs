@@ -98,6 +98,13 @@ namespace BelteVel.Droid
             base.OnResume();
         }
 
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            // Stops the updates getGeoLocation asked for, so the location manager lets go of this screen.
+            ((LocationManager)GetSystemService(Context.LocationService)).RemoveUpdates(this);
+        }
+
         private void InitMapFragment()
         {
             // The fragment is looked up by the tag "map"; when none is found a new one is created.
@@ -369,12 +376,13 @@ namespace BelteVel.Droid
         }
 
         /// <summary>
-        /// Positions outside the United States or Canada are replaced with fixed coordinates so the
-        /// crime query still has a location.
+        /// Positions outside the United States or Canada, or that cannot be geocoded, are replaced
+        /// with fixed coordinates so the crime query still has a location. The geocoder's blocking
+        /// lookup runs off the UI thread.
         /// </summary>
-        public void OnLocationChanged(Location location)
+        public async void OnLocationChanged(Location location)
         {
-            var countryName = GetCountryName(location.Latitude, location.Longitude);
+            var countryName = await Task.Run(() => GetCountryName(location.Latitude, location.Longitude));
             if (countryName == null || !countryName.ToLower().Equals("united states") && !countryName.ToLower().Equals("canada"))
             {
                 longitude = -96.3647;
@@ -396,7 +404,14 @@ namespace BelteVel.Droid
             // strings.
             Geocoder geocoder = new Geocoder(this, Java.Util.Locale.Us);
             IList<Address> addressList = null;
-            addressList = geocoder.GetFromLocation(latitude, longitude, 1);
+            try
+            {
+                addressList = geocoder.GetFromLocation(latitude, longitude, 1);
+            }
+            catch (Java.IO.IOException)
+            {
+                // The lookup failed (no network or no geocoder service): no country is known.
+            }
 
             if (addressList != null && addressList.Count > 0)
             {

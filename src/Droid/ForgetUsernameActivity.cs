@@ -56,38 +56,45 @@ namespace BelteVel.Droid
                 RunOnUiThread(() =>
                 {
                     // The dialog is created inside the posted action, so it may still be null when
-                    // later code runs; that is why the hide uses ?.
+                    // later code runs; that is why the dismiss uses ?.
                     progress = new ProgressDialog(this);
                     progress.SetMessage("Please Wait..");
                     progress.Indeterminate = true;              // Spinning progress indicator
                     progress.Show();
                 });
 
-                var res = await api.ForgotUsername(email.Text);
-                // A null result and a failed result both show the same not-found toast.
-                if (res != null && res.Succeed)
+                try
                 {
-                    RunOnUiThread(() =>
+                    var res = await api.ForgotUsername(email.Text);
+                    // A null result and a failed result both show the same not-found toast.
+                    if (res != null && res.Succeed)
                     {
-                        Android.App.AlertDialog.Builder alert =
-                        new Android.App.AlertDialog.Builder(this);
-                        alert.SetTitle("Forgot Username");
-                        alert.SetMessage("Username has been send to the provided email address");
-                        alert.SetPositiveButton("OK", (senderAlert, args) =>
+                        RunOnUiThread(() =>
                         {
-                            // Closing the dialog finishes the screen and returns to login.
-                            this.Finish();
+                            Android.App.AlertDialog.Builder alert =
+                            new Android.App.AlertDialog.Builder(this);
+                            alert.SetTitle("Forgot Username");
+                            alert.SetMessage("Username has been send to the provided email address");
+                            alert.SetPositiveButton("OK", (senderAlert, args) =>
+                            {
+                                // Closing the dialog finishes the screen and returns to login.
+                                this.Finish();
+                            });
+                            alert.Show();
                         });
-                        alert.Show();
-                    });
+                    }
+                    else
+                    {
+                        RunOnUiThread(() => { Toast.MakeText(this, "Email not exist", ToastLength.Short).Show(); });
+                    }
                 }
-                else
+                catch (System.Exception)
                 {
-                    RunOnUiThread(() => { Toast.MakeText(this, "Email not exist", ToastLength.Short).Show(); });
+                    RunOnUiThread(() => { Toast.MakeText(this, "Unable to send the username. Please try again.", ToastLength.Short).Show(); });
                 }
-                // Queued after the success or failure action, so the dialog is hidden on both
-                // paths.
-                RunOnUiThread(() => { progress?.Hide(); });
+                // Queued after the success, failure or error action, so the dialog is dismissed on
+                // every path.
+                RunOnUiThread(() => { progress?.Dismiss(); });
             });
         }
     }

@@ -15,8 +15,7 @@ using Java.Interop;
 namespace BelteVel.Droid
 {
     /// <summary>
-    /// Up navigation goes to AmberHomeActivity; the menu_home item below restarts this settings screen
-    /// instead.
+    /// Up navigation and the menu_home item below go to AmberHomeActivity.
     /// </summary>
     [Activity(ParentActivity = typeof(AmberHomeActivity), Label = "SettingsActivity")]
     public class SettingsActivity : BaseActivity
@@ -114,7 +113,8 @@ namespace BelteVel.Droid
             switch (item.ItemId)
             {
                 case Resource.Id.menu_home:
-                    Intent = new Intent(this, typeof(SettingsActivity));
+                    Intent = new Intent(this, typeof(AmberHomeActivity));
+                    Intent.AddFlags(ActivityFlags.ClearTop);
                     StartActivity(Intent);
                     return true;
 

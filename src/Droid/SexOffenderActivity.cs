@@ -32,8 +32,7 @@ namespace BelteVel.Droid
         private static double latitude;
 
         /// <summary>
-        /// Any exception during setup is swallowed, so a missing view or location service leaves an
-        /// empty screen with no message.
+        /// Any exception during setup leaves an empty screen and shows a message.
         /// </summary>
         protected override async void OnCreate(Bundle bundle)
         {
@@ -46,12 +45,13 @@ namespace BelteVel.Droid
             {
                 LoadDistance();
                 InitMapFragment();
-                // Location requests start after the map request, so the first OnMapReady query can
-                // run before any fix. Until then latitude and longitude are 0, 0.
+                // Location requests start after the map request, so the map may be ready before any
+                // fix; until then latitude and longitude are 0, 0 and the first query waits for one.
                 getGeoLocation();
             }
             catch (System.Exception)
             {
+                Toast.MakeText(this, "Unable to load data", ToastLength.Long).Show();
             }
         }
 
@@ -60,8 +60,7 @@ namespace BelteVel.Droid
             LocationManager locationManager = (Android.Locations.LocationManager)GetSystemService(Android.Content.Context.LocationService);
             if (locationManager.IsProviderEnabled(Android.Locations.LocationManager.GpsProvider))
             {
-                // Updates every 2000 ms or after 1 m of movement. The updates are never removed in
-                // this class, so they keep calling this activity.
+                // Updates every 2000 ms or after 1 m of movement, removed in OnDestroy.
                 locationManager.RequestLocationUpdates(LocationManager.GpsProvider, 2000, 1, this);
             }
             if (locationManager.IsProviderEnabled(Android.Locations.LocationManager.NetworkProvider))
@@ -93,6 +92,12 @@ namespace BelteVel.Droid
         protected override void OnResume()
         {
             base.OnResume();
+        }
+
+        protected override void OnDestroy()
+        {
+            base.OnDestroy();
+            ((LocationManager)GetSystemService(Context.LocationService)).RemoveUpdates(this);
         }
 
         private void InitMapFragment()
@@ -128,7 +133,9 @@ namespace BelteVel.Droid
         {
             _map = map;
             // The first load always uses a radius of 5, the same default SearchCrime_Click uses.
-            await SetupMapIfNeeded(5);
+            // Without a fix yet, OnLocationChanged runs it when the first one arrives.
+            if (latitude != 0 || longitude != 0)
+                await SetupMapIfNeeded(5);
         }
 
         private async Task SetupMapIfNeeded(int radius)
@@ -225,8 +232,8 @@ namespace BelteVel.Droid
             }
 
             // Clears earlier markers so results from different radii do not pile up. _map is null
-            // until OnMapReady runs.
-            _map.Clear();
+            // until OnMapReady runs, and SetupMapIfNeeded then does nothing.
+            _map?.Clear();
             await this.SetupMapIfNeeded(distance);
         }
 
@@ -246,9 +253,11 @@ namespace BelteVel.Droid
 
         }
 
-        public void OnLocationChanged(Location location)
+        public async void OnLocationChanged(Location location)
         {
-            var Country = GetCountryName(location.Latitude, location.Longitude);
+            // The geocoder's blocking lookup runs off the UI thread.
+            var Country = await Task.Run(() => GetCountryName(location.Latitude, location.Longitude));
+            bool firstFix = latitude == 0 && longitude == 0;
 
             // Any location outside the United States or Canada, or one that cannot be geocoded, is
             // replaced by a fixed point so the query still returns data. The names match because
@@ -263,13 +272,22 @@ namespace BelteVel.Droid
                 longitude = location.Longitude;
                 latitude = location.Latitude;
             }
+            if (firstFix)
+                await SetupMapIfNeeded(5);
         }
 
         public string GetCountryName(double latitude, double longitude)
         {
             Geocoder geo = new Geocoder(this, Java.Util.Locale.Us);
-            // Geocoder does a blocking lookup and is called here from the location callback.
-            var addresses = geo.GetFromLocation(latitude, longitude, 1);
+            // Geocoder does a blocking lookup; a failed one (no network or service) gives no country.
+            IList<Address> addresses = null;
+            try
+            {
+                addresses = geo.GetFromLocation(latitude, longitude, 1);
+            }
+            catch (Java.IO.IOException)
+            {
+            }
             if (addresses != null && addresses.Count > 0)
             {
                 return addresses[0].CountryName;

@@ -17,7 +17,7 @@ namespace BelteVel.Droid.Controls
 		public XEditText(Context context, IAttributeSet attributeSet) : base(context, attributeSet) { Init(); }
 		public XEditText(IntPtr intPtr, Android.Runtime.JniHandleOwnership jniHandleOwnership) : base(intPtr, jniHandleOwnership) { Init(); }
 		public XEditText(Context context, IAttributeSet attributeSet, int defStyle) : base(context, attributeSet, defStyle) { Init(); }
-		public XEditText(Context context, IAttributeSet attributeSet, int defStyleAttr, int defStyleRes) : base(context, attributeSet, defStyleRes) { Init(); }
+		public XEditText(Context context, IAttributeSet attributeSet, int defStyleAttr, int defStyleRes) : base(context, attributeSet, defStyleAttr, defStyleRes) { Init(); }
 
 		void Init()
 		{

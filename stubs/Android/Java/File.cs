@@ -36,6 +36,11 @@ namespace Java.IO
 
 namespace Java.IO
 {
+    /// <summary>What the geocoder throws when its lookup fails.</summary>
+    public class IOException : System.Exception
+    {
+    }
+
     public abstract class InputStream : System.IDisposable
     {
         /// <summary>Bytes read into the buffer, or -1 at the end of the stream.</summary>

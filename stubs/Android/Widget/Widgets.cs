@@ -78,6 +78,7 @@ namespace Android.Widget
         public EditText(Context context) : base(context) { }
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { }
         public EditText(Context context, IAttributeSet attrs, int defStyle) : base(context, attrs, defStyle) { }
+        public EditText(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr) { }
         public EditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
