@@ -83,7 +83,7 @@ namespace BelteVel.Tests
         public void ViewEditAndDelete_WorkOnTheSameRows()
         {
             var parent = Home();
-            CreateChild("Mia", "pick spinner_pounds 40");
+            CreateChild("Mia", "pick spinner_feet 3", "pick spinner_inches 0", "pick spinner_pounds 40");
             var before = Stored(parent.ParentId);
 
             Assert.Contains("Review_txtFirstName TextView \"Mia\"", TestDevice.Do("row rvchildren 1 btnView"));
@@ -93,6 +93,7 @@ namespace BelteVel.Tests
             Assert.Contains("etChildFirstName EditText \"Mia\"", edit);
             var measures = TestDevice.Do("type etChildFirstName Maya", "menu menu_next_step");
             Assert.Contains("spinner_pounds NumberPicker value 40", measures);
+            Assert.Contains("spinner_inches NumberPicker value 0", measures);
             TestDevice.Do("menu menu_next_step", "tap btnSkip");
             Assert.Contains("FirstNameG1 EditText \"Ann\"", TestDevice.Do("screen"));
             var saved = TestDevice.Do("menu menu_next_step", "dialog No", "menu menu_next_step");

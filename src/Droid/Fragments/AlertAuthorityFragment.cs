@@ -11,6 +11,7 @@ using BelteVel.Droid.Fragments.Share;
 using BelteVel.Models;
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace BelteVel.Droid.Fragments
 {
@@ -19,12 +20,21 @@ namespace BelteVel.Droid.Fragments
         protected static FendaLixDatabase DB { get; set; }
         List<ChildModel> children = new List<ChildModel>();
         /// <summary>
-        /// Receives the children shown in the authority PDF; guardians and marks are filled in by
-        /// LoadChildren.
+        /// The default constructor is for recreation; the children come back from the arguments.
+        /// </summary>
+        public AlertAuthorityFragment()
+        {
+        }
+
+        /// <summary>
+        /// Receives the children shown in the authority PDF, also kept in the arguments; guardians
+        /// and marks are filled in by LoadChildren.
         /// </summary>
         public AlertAuthorityFragment(List<ChildModel> child)
         {
             children = child;
+            Arguments = new Bundle();
+            Arguments.PutString("children", JsonConvert.SerializeObject(child));
             Title = "Alert Authorities";
             ActionName = "";
         }
@@ -33,6 +43,10 @@ namespace BelteVel.Droid.Fragments
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (children.Count == 0 && Arguments != null)
+            {
+                children = JsonConvert.DeserializeObject<List<ChildModel>>(Arguments.GetString("children"));
+            }
             // Re-set here as well as in the constructor so the title holds when the fragment is
             // created again.
             Title = "Alert Authorities";

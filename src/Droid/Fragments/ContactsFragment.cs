@@ -208,11 +208,10 @@ namespace BelteVel.Droid.Fragments
 
             if (contact != null)
             {
-                foreach (var contactsAlphaFilter in contactAlphabeticScrollfilter)
+                // The first match in the order the adapter shows, at its position there.
+                foreach (var contactsAlphaFilter in contactAlphabeticScrollfilter.OrderBy(c => adapter.items.IndexOf(c)))
                 {
-                    // IndexOf looks the contact up in the unsorted filtered list, not in the list
-                    // the adapter shows, so the scroll position follows filter order.
-                    position = contact.IndexOf(contactsAlphaFilter);
+                    position = adapter.items.IndexOf(contactsAlphaFilter);
                     vw.SetTextColor(Android.Graphics.Color.Orange);
                     break;
                 }

@@ -8,18 +8,25 @@ namespace BelteVel.Droid.Fragments
 	{
 		private string NotificationMessage;
 		/// <summary>
-		/// Holds only the message text passed in. It is not saved in a bundle, so recreating the
-		/// fragment through a default constructor would fail.
+		/// The message is kept in the arguments, so a fragment recreated through the default
+		/// constructor shows it again.
 		/// </summary>
+		public PushNotificaitonFragment()
+		{
+		}
+
 		public PushNotificaitonFragment(string notificationMessage)
 		{
 			NotificationMessage = notificationMessage;
+			Arguments = new Bundle();
+			Arguments.PutString("NotificationMessage", notificationMessage);
 		}
 
         #region Create
         public override void OnCreate(Bundle savedInstanceState)
         {
 			base.OnCreate(savedInstanceState);
+			NotificationMessage = Arguments?.GetString("NotificationMessage");
 			Title = "Notification";
         }
 

@@ -112,7 +112,8 @@ namespace BelteVel.Droid.Fragments
                 }
                 catch (Exception ex)
                 {
-
+                    // No viewer opened, but the image is already in the gallery.
+                    Toast.MakeText(MainActivity, "Image has been stored", ToastLength.Long).Show();
                 }
 
                 _progress.Hide();
@@ -131,8 +132,7 @@ namespace BelteVel.Droid.Fragments
                         SaveImagePdf(lnrChild, ref this.imgPath, ref this.pdfPath);
                     }
                     var path = pdfPath;
-                    // Hidden before StartActivity; if no PDF viewer is installed the call throws
-                    // here, since there is no try block on this path.
+                    // Hidden before StartActivity; with no PDF viewer installed the user is told so.
                     _progress.Hide();
                     var uri = new FileHelper().GetFileUri(path);
                     var intent = new Intent(Intent.ActionView);
@@ -140,7 +140,14 @@ namespace BelteVel.Droid.Fragments
                     // SetFlags replaces any flags already on the intent, while the photo path uses
                     // AddFlags; both leave only the read grant set.
                     intent.SetFlags(ActivityFlags.GrantReadUriPermission);
-                    MainActivity.StartActivity(intent);
+                    try
+                    {
+                        MainActivity.StartActivity(intent);
+                    }
+                    catch (ActivityNotFoundException)
+                    {
+                        Toast.MakeText(MainActivity, "Pdf viewer is not installed", ToastLength.Long).Show();
+                    }
                     _progress.Hide();
                 });
         }

@@ -201,6 +201,8 @@ namespace BelteVel.Droid.Fragments
             child.IsDeleted = true;
             // The save finishes before the reload below reads the children again.
             DB.FendaLixDatabase.Current.SaveItemAsync(child).Wait();
+            // A list passed in is what the reload shows, so the child leaves it too.
+            _childs?.Remove(child);
 
             // Rebuilds the adapter from a fresh query rather than removing the single row.
             LoadChildren(view, GetChildren(view));

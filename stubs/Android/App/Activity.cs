@@ -130,6 +130,7 @@ namespace Android.App
         internal View RootView;
         internal bool Created;
         public Activity Activity { get; internal set; }
+        public Bundle Arguments { get; set; }
         public bool HasOptionsMenu { get; private set; }
         public bool IsAdded => Activity != null;
         public bool IsVisible => IsAdded && RootView != null;

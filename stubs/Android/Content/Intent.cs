@@ -68,6 +68,11 @@ namespace Android.Content
         }
     }
 
+    /// <summary>What StartActivity throws when no app handles the intent.</summary>
+    public class ActivityNotFoundException : Exception
+    {
+    }
+
     public abstract class BroadcastReceiver : Java.Lang.Object
     {
         public abstract void OnReceive(Context context, Intent intent);

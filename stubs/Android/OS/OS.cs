@@ -10,6 +10,8 @@ namespace Android.OS
         public Bundle() { }
 
         public object Get(string key) => Values.TryGetValue(key, out var v) ? v : null;
+        public void PutString(string key, string value) => Values[key] = value;
+        public string GetString(string key) => Get(key) as string;
     }
 
     public interface IBinder

@@ -132,8 +132,8 @@ namespace BelteVel.Droid.Fragments.CreateId
             spnHairColorInput.ItemSelected += SpnHair_ItemSelected;
 
 
-            // Feet run 0 to 7 and inches 1 to 11, so a height stored as an exact number of feet
-            // cannot be shown with zero inches.
+            // Feet run 0 to 7 and inches 0 to 11, so a height of an exact number of feet keeps
+            // zero inches.
             _feet = view.FindViewById<NumberPicker>(Resource.Id.spinner_feet);
             _feet.MinValue = 0;
             _feet.MaxValue = 7;
@@ -141,7 +141,7 @@ namespace BelteVel.Droid.Fragments.CreateId
             setNumberPickerTextColor(_feet);
 
             _inches = view.FindViewById<NumberPicker>(Resource.Id.spinner_inches);
-            _inches.MinValue = 1;
+            _inches.MinValue = 0;
             _inches.MaxValue = 11;
             _inches.WrapSelectorWheel = true;
             setNumberPickerTextColor(_inches);

@@ -131,7 +131,7 @@ namespace BelteVel.Droid.Fragments.CreateId
             var InstagramUrl = view.FindViewById<EditText>(Resource.Id.InstagramUrl);
             var LinkedinUrl = view.FindViewById<EditText>(Resource.Id.LinkedinUrl);
             var errorIcon = ContextCompat.GetDrawable(MainActivity, Resource.Drawable.icon_error);
-            errorIcon.SetBounds(0, 0, errorIcon.IntrinsicWidth, errorIcon.IntrinsicWidth);
+            errorIcon.SetBounds(0, 0, errorIcon.IntrinsicWidth, errorIcon.IntrinsicHeight);
           
             // The required fields are RelationshipToChild, first name, last name, Address1, City,
             // State, Zipcode, Email and Phone1. Address2, Phone2 and the social links may be left

@@ -88,7 +88,7 @@ namespace BelteVel.Droid.Fragments.CreateId
                 // The error icon's bounds are square, using the intrinsic width for both sides, so
                 // each field shows it at the same size.
                 var errorIcon = MainActivity.Resources.GetDrawable(Resource.Drawable.icon_error);
-                errorIcon.SetBounds(0, 0, errorIcon.IntrinsicWidth, errorIcon.IntrinsicWidth);
+                errorIcon.SetBounds(0, 0, errorIcon.IntrinsicWidth, errorIcon.IntrinsicHeight);
                 // The required fields are the same as for the first guardian; all other fields are
                 // optional.
                 if (ValidationHelper1.onSaveValidation(new EditText[] { RelationshipToChild, FirstName, LastName, Address1, City, State, Zipcode, Email, Phone1 }, errorIcon))

@@ -106,13 +106,15 @@ namespace BelteVel.Droid.Fragments.Maps
 
         public override void OnStop()
         {
-            base.OnDestroyView();
+            base.OnStop();
         }
 
 
         public override void OnDestroyView()
         {
             base.OnDestroyView();
+            // getGeoLocation asks again when the view is created again.
+            ((LocationManager)MainActivity.GetSystemService(Context.LocationService)).RemoveUpdates(this);
         }
 
         public override void OnDestroy()
@@ -335,10 +337,9 @@ namespace BelteVel.Droid.Fragments.Maps
                 }
                 else
                 {
-                    // This path leaves _loader shown-then-hidden but not disposed, unlike the
-                    // success path.
                     Toast.MakeText(this.MainActivity, "Unable to load data", ToastLength.Short).Show();
                     _loader.Hide();
+                    _loader.Dispose();
                 }
             }
         }
@@ -508,10 +509,10 @@ namespace BelteVel.Droid.Fragments.Maps
 
         }
 
-        public void OnLocationChanged(Location location)
+        public async void OnLocationChanged(Location location)
         {
-            // The geocoder lookup runs on the calling thread for every location update.
-            var country = this.GetCountryName(location.Latitude, location.Longitude);
+            // The geocoder's blocking lookup runs off the UI thread for every location update.
+            var country = await Task.Run(() => this.GetCountryName(location.Latitude, location.Longitude));
             // Only fixes whose reverse-geocoded country is the United States or Canada are used.
             // Anywhere else, or when the country is unknown, fixed fallback coordinates are used
             // instead.
@@ -534,7 +535,14 @@ namespace BelteVel.Droid.Fragments.Maps
             // that.
             var gc = new Geocoder(this.MainActivity, Java.Util.Locale.Us);
             IList<Address> addresses = null;
-            addresses = gc.GetFromLocation(latitude, longitude, 1);
+            try
+            {
+                addresses = gc.GetFromLocation(latitude, longitude, 1);
+            }
+            catch (Java.IO.IOException)
+            {
+                // No network or geocoder service: the country is unknown.
+            }
             if (addresses != null && addresses.Count > 0)
             {
                 return addresses[0].CountryName;

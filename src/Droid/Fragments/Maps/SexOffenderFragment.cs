@@ -109,8 +109,8 @@ namespace BelteVel.Droid.Fragments.Maps
                 distance = Convert.ToInt32(spinner.SelectedItem.ToString().Split(' ')[0]);
             }
             // Markers from the previous search are cleared, including the "current location"
-            // marker.
-            _map.Clear();
+            // marker. Before OnMapReady _map is null and SetupMapIfNeeded does nothing.
+            _map?.Clear();
            
             await SetupMapIfNeeded(distance);
         }
@@ -216,6 +216,7 @@ namespace BelteVel.Droid.Fragments.Maps
                         MoveFocusToDefaultLocation();
                         Toast.MakeText(this.MainActivity, "Offender record is not found in your area", ToastLength.Short).Show();
                         _loader.Hide();
+                        _loader.Dispose();
                     }
                     
                     
@@ -224,8 +225,9 @@ namespace BelteVel.Droid.Fragments.Maps
                 catch (Exception ex)
                 {
                     MoveFocusToDefaultLocation();
-                    Toast.MakeText(this.MainActivity, "Offender record is not found in your area", ToastLength.Short).Show();
+                    Toast.MakeText(this.MainActivity, "Unable to load data", ToastLength.Short).Show();
                     _loader.Hide();
+                    _loader.Dispose();
                 }
             }
         }
@@ -323,7 +325,14 @@ namespace BelteVel.Droid.Fragments.Maps
         {
             var gc = new Geocoder(this.MainActivity, Java.Util.Locale.Us);
             IList<Address> addresses = null;
-            addresses = gc.GetFromLocation(latitude, longitude, 1);
+            try
+            {
+                addresses = gc.GetFromLocation(latitude, longitude, 1);
+            }
+            catch (Java.IO.IOException)
+            {
+                // No network or geocoder service: no country is known.
+            }
             if (addresses != null && addresses.Count > 0)
             {
                 return addresses[0].CountryName;
@@ -335,13 +344,19 @@ namespace BelteVel.Droid.Fragments.Maps
         {
             var gc = new Geocoder(this.MainActivity, Java.Util.Locale.Us);
             IList<Address> addresses = null;
-            addresses = gc.GetFromLocation(latitude, longitude, 1);
+            try
+            {
+                addresses = gc.GetFromLocation(latitude, longitude, 1);
+            }
+            catch (Java.IO.IOException)
+            {
+            }
             if (addresses != null && addresses.Count > 0)
             {
                 return addresses[0].PostalCode;
             }
-            // When no address is found, a fixed placeholder postal code is returned instead of
-            // null.
+            // When no address is found, or the lookup fails, a fixed placeholder postal code is
+            // returned instead of null.
             return "12345";
         }
 
