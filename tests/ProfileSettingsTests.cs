@@ -103,6 +103,11 @@ namespace BelteVel.Tests
             Assert.Contains("fragment: ViewIdsFragment", opened);
             Assert.Contains("txtNotification TextView \"Its been a while since you made the Amber ID Alert for Mia Lee.", opened);
             Assert.DoesNotContain("Jon Hopkins", opened);
+
+            ChildIdTests.CreateChild("Ada", "pick spinner_pounds 40");
+            ChildIdTests.CreateChild("Bo", "pick spinner_pounds 40");
+            TestDevice.Do("menu nav_Logout", "dialog Yes", "type txtUsername " + parent.Username, "type txtPassword secret1", "tap btnLogin");
+            Assert.Contains("Mia Lee, Ada Lee and Bo Lee.", TestDevice.Do("alarm"));
         }
 
         [Theory]

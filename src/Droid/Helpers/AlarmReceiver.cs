@@ -61,6 +61,9 @@ namespace BelteVel.Droid.Helpers
 						else
 						{
 							username = item.FirstName + " " + item.LastName;
+							// Names before the last two are gathered in front, "A, B" for "A, B, C and D".
+							if (iCount < childlist.Count() - 1)
+								result += username + ", ";
 						}
 
 					}

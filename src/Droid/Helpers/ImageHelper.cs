@@ -73,7 +73,7 @@ namespace BelteVel.Droid.Helpers
 			// Only ".png" is renamed; any other extension keeps its name, so the JPEG overwrites
 			// the source file.
 			string finalFilePath = sourceFilePath.Replace(".png", ".jpeg");
-			using (var fs = new System.IO.FileStream(finalFilePath, System.IO.FileMode.OpenOrCreate))
+			using (var fs = new System.IO.FileStream(finalFilePath, System.IO.FileMode.Create))
 			{
 				bitmap.Compress(Bitmap.CompressFormat.Jpeg, 50, fs);
 			}
@@ -83,7 +83,7 @@ namespace BelteVel.Droid.Helpers
 		{
 			Bitmap bitmap = BitmapFactory.DecodeFile(sourceFilePath);
 
-			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.OpenOrCreate))
+			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.Create))
 			{
 				bitmap.Compress(Bitmap.CompressFormat.Jpeg, 100, fs);
 			}
@@ -91,19 +91,21 @@ namespace BelteVel.Droid.Helpers
 		}
 
 		/// <summary>
-		/// Recycles bmp, so callers must not use the bitmap they passed in afterwards. The returned
-		/// bitmap is the transformed copy that was written at the given quality.
+		/// Recycles bmp unless CreateBitmap handed it back unchanged, so callers must not use the
+		/// bitmap they passed in afterwards. The returned bitmap is the one written at the given
+		/// quality.
 		/// </summary>
 		public static Bitmap ResizeBitmap(Bitmap bmp, string newPath, Matrix mt, int quality = 20)
 		{
 			Bitmap newbmp;
-			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.OpenOrCreate))
+			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.Create))
 			{
 				// The matrix is applied here, so the saved JPEG carries its rotation or scale;
 				// filter true smooths the result.
 				newbmp = Bitmap.CreateBitmap(bmp, 0, 0, bmp.Width, bmp.Height, mt, true);	//Highly Important
 				newbmp.Compress(Bitmap.CompressFormat.Jpeg, quality, fs);
-				bmp.Recycle();
+				if (newbmp != bmp)
+					bmp.Recycle();
 			}
 			return newbmp;
 		}
@@ -120,6 +122,7 @@ namespace BelteVel.Droid.Helpers
 			{
 			}
 			Bitmap myBitmap = BitmapFactory.DecodeStream(imageStream);
+			imageStream?.Dispose();
 
 			return myBitmap;
 		}
@@ -128,7 +131,7 @@ namespace BelteVel.Droid.Helpers
 		{
 			Bitmap bitmap = BitmapFactory.DecodeFile(sourceFilePath);
 
-			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.OpenOrCreate))
+			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.Create))
 			{
 				Bitmap b = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, mt, true);	//Highly Important
 				b.Compress(Bitmap.CompressFormat.Jpeg, 20, fs);
@@ -145,7 +148,7 @@ namespace BelteVel.Droid.Helpers
 			Bitmap bbb;
 			Bitmap bitmap = BitmapFactory.DecodeFile(sourceFilePath);
 
-			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.OpenOrCreate))
+			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.Create))
 			{
 				bbb = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, mt, true);	//Highly Important
 				bbb.Compress(Bitmap.CompressFormat.Jpeg, 20, fs);
@@ -234,9 +237,10 @@ namespace BelteVel.Droid.Helpers
 			}
 			else
 			{	//cursor is not null
-				cursor.MoveToFirst();
+				bool hasRow = cursor.MoveToFirst();
 				int columnIndex = cursor.GetColumnIndex(MediaStore.Images.Media.InterfaceConsts.Data);
-				image_path = cursor.GetString(columnIndex);
+				// With no row or no data column the Uri's own path is used, as with no cursor.
+				image_path = hasRow && columnIndex >= 0 ? cursor.GetString(columnIndex) : contentUri.Path;
 				cursor.Close();
 			}
 			return image_path;

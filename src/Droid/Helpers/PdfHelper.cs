@@ -172,7 +172,7 @@ namespace BelteVel.Droid.Helpers
             {
                 pathF.Delete();
             }
-            using (var fs = new System.IO.FileStream(file2, System.IO.FileMode.OpenOrCreate))
+            using (var fs = new System.IO.FileStream(file2, System.IO.FileMode.Create))
             {
                 bitmap.Compress(Bitmap.CompressFormat.Jpeg, 10, fs);
             }

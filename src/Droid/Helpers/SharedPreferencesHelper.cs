@@ -26,14 +26,14 @@ namespace BelteVel.Droid.Helpers
 
 
         /// <summary>
-        /// Returns parent id 0 and null children when nothing has been saved, since
-        /// DeserializeObject of null gives null.
+        /// Returns parent id 0 and null children when nothing has been saved.
         /// </summary>
         public Tuple<long, List<ChildModel>> GetParentSharedPreference()
         {
             ISharedPreferences prefs = _context.GetSharedPreferences("NotificationSharedPreference", FileCreationMode.Private);
             long parentId = prefs.GetLong("ParentID", defValue: 0);
-            var children = JsonConvert.DeserializeObject<List<ChildModel>>(prefs.GetString("Children", defValue: null));
+            var stored = prefs.GetString("Children", defValue: null);
+            var children = stored == null ? null : JsonConvert.DeserializeObject<List<ChildModel>>(stored);
             return new Tuple<long, List<ChildModel>>(parentId, children);
         }
     }

@@ -7,8 +7,8 @@ using Android.Widget;
 namespace BelteVel.Droid.Helpers.Extensions
 {
     /// <summary>
-    /// Creates the dialog on the calling thread but shows it on the UI thread, so the call is
-    /// usable from background work; the caller dismisses it.
+    /// Creates the dialog on the calling thread, which must be the UI thread (a dialog needs its
+    /// looper), and posts the show to it; the caller dismisses it.
     /// </summary>
     public static class ActivityExtensions
     {
