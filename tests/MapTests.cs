@@ -14,6 +14,10 @@ namespace BelteVel.Tests
             TestDevice.Do("location 47.6062 -122.3321", "tap tabMaps");
         }
 
+        /// <summary>Opens the crime map, gives it a fix and searches from 1 January 2026.</summary>
+        static string CrimeMapSince2026(string latLon) =>
+            TestDevice.Do("tap btnCrimeMap", "permission allow", "location " + latLon, "tap txtFromDate", "date 2026-01-01", "tap btnSearch");
+
         [Fact]
         public void OffenderMap_ShowsOffendersWithinTheChosenRadius()
         {
@@ -42,7 +46,7 @@ namespace BelteVel.Tests
         public void CrimeMap_FiltersByTypeAndDate()
         {
             MapsTab();
-            var map = TestDevice.Do("tap btnCrimeMap", "permission allow", "location 47.6062 -122.3321", "tap txtFromDate", "date 2026-01-01", "tap btnSearch");
+            var map = CrimeMapSince2026("47.6062 -122.3321");
             Assert.Equal(5, Markers(map).Length);
             var theft = Markers(TestDevice.Do("pick spinner 7", "tap btnSearch"));
             Assert.Equal("marker 47.6097,-122.3331 \"Theft\" \"Date : 2026-11-02; Address : 400 Pine St, Seattle, WA\" icon map_marker_Theft", Assert.Single(theft));
@@ -56,7 +60,7 @@ namespace BelteVel.Tests
         public void CrimeMap_FixOutsideNorthAmericaUsesTheFallbackPoint()
         {
             MapsTab();
-            var markers = Markers(TestDevice.Do("tap btnCrimeMap", "permission allow", "location 51.5 -0.12", "tap txtFromDate", "date 2026-01-01", "tap btnSearch"));
+            var markers = Markers(CrimeMapSince2026("51.5 -0.12"));
             Assert.Equal(3, markers.Length);
             Assert.All(markers, m => Assert.Contains(", TX\"", m));
         }
@@ -65,7 +69,7 @@ namespace BelteVel.Tests
         public void CrimeMap_FailedFetchShowsTheCachedResult()
         {
             MapsTab();
-            TestDevice.Do("tap btnCrimeMap", "permission allow", "location 47.6062 -122.3321", "tap txtFromDate", "date 2026-01-01", "tap btnSearch");
+            CrimeMapSince2026("47.6062 -122.3321");
             Assert.Equal(5, IdentityModel.Current.CrimeData.crimes.Count);
             Environment.SetEnvironmentVariable("AMBER_API_URL", "http://127.0.0.1:9/");
             try

@@ -48,11 +48,12 @@ namespace ApiServer
                     return store.Change(d =>
                     {
                         var user = d.Users.FirstOrDefault(u => u.Id.ToString() == call["userId"]);
+                        var password = S(call.Body, "password");
                         if (user == null || user.ResetCode == null || user.ResetCode != S(call.Body, "activationCode"))
                             return (false, (object)false, "The reset code is incorrect.");
-                        if (string.IsNullOrEmpty(S(call.Body, "password")))
+                        if (string.IsNullOrEmpty(password))
                             return (false, false, "The new password is empty.");
-                        Store.SetPassword(user, S(call.Body, "password"));
+                        Store.SetPassword(user, password);
                         user.ResetCode = null;
                         return (true, true, (string)null);
                     });
