@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+// Resource.Layout, Resource.Menu and Resource.String.
 
 namespace BelteVel.Droid {
 	

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+// Resource.Id, Resource.Integer and Resource.Interpolator.
 
 namespace BelteVel.Droid {
 	
