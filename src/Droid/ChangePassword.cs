@@ -145,9 +145,9 @@ namespace BelteVel.Droid
             Drawable img = this.Resources.GetDrawable((Resource.Drawable.ic_check));
             img.SetBounds(0, 0, img.IntrinsicWidth, img.IntrinsicHeight);
 
-            bool isValidOldPassword = ValidationHelper1.ValidateTextControl((EditText)FindViewById(Resource.Id.txtPassword), img);
-            bool isValidNewPassword = ValidationHelper1.ValidateTextControl((EditText)FindViewById(Resource.Id.txtnew), img);
-            ValidationHelper1.ValidateTextControl((EditText)FindViewById(Resource.Id.txtconfirm), img);
+            bool isValidOldPassword = ValidationHelper.ValidateTextControl((EditText)FindViewById(Resource.Id.txtPassword), img);
+            bool isValidNewPassword = ValidationHelper.ValidateTextControl((EditText)FindViewById(Resource.Id.txtnew), img);
+            ValidationHelper.ValidateTextControl((EditText)FindViewById(Resource.Id.txtconfirm), img);
            
             IsValid = isValidOldPassword && isValidNewPassword
                 && ((EditText)FindViewById(Resource.Id.txtnew)).Text == ((EditText)FindViewById(Resource.Id.txtconfirm)).Text;

@@ -243,7 +243,7 @@ namespace BelteVel.Droid
             img.SetBounds(0, 0, img.IntrinsicWidth, img.IntrinsicHeight);
             // Username, names, e-mail and password are required; address, city, zip, state and
             // phone may be empty.
-            if (ValidationHelper1.onSaveValidation(
+            if (ValidationHelper.onSaveValidation(
                 new EditText[] { txtUserName, txtFirstName, txtLastName, txEmailAddress, txPassword },
                 img)
                 && _IsPasswordMatch && _IsValidEmail && _IsPasswordStength)

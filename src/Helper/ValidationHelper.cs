@@ -18,10 +18,7 @@ namespace BelteVel.Helper
             control.Error = null;
             return true;
         }
-    }
 
-    public static class ValidationHelper1
-    {
         public const string RequiredMessage = "This field is required";
 
         public static bool ValidateTextControl(EditText control, Drawable errorIcon)

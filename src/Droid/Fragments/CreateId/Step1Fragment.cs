@@ -41,7 +41,7 @@ namespace BelteVel.Droid.Fragments.CreateId
                 var etChildLastName = view.FindViewById<EditText>(Resource.Id.etChildLastName);
                 var etChildNickName = view.FindViewById<EditText>(Resource.Id.etChildNickName);
 
-                var isValid = ValidationHelper1.onSaveValidation(new EditText[] { etChildFirstName, etChildLastName }, CustomAmberDrawables.ErrorIcon);
+                var isValid = ValidationHelper.onSaveValidation(new EditText[] { etChildFirstName, etChildLastName }, CustomAmberDrawables.ErrorIcon);
 
                 if (isValid)
                 {

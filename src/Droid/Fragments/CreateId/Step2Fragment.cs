@@ -197,9 +197,9 @@ namespace BelteVel.Droid.Fragments.CreateId
                 var spnHairColorInput = view.FindViewById<Spinner>(Resource.Id.spnHairColorInput);
 
 
-                var spinnersValid = ValidationHelper1.onSaveValidation(new Spinner[] { spnEyeColorInput, spnBloodInput, spnHairColorInput }, CustomAmberDrawables.ErrorIcon);
+                var spinnersValid = ValidationHelper.onSaveValidation(new Spinner[] { spnEyeColorInput, spnBloodInput, spnHairColorInput }, CustomAmberDrawables.ErrorIcon);
 
-                var etValid = ValidationHelper1.onSaveValidation(new EditText[] { etDateOfBiryh }, CustomAmberDrawables.ErrorIcon);
+                var etValid = ValidationHelper.onSaveValidation(new EditText[] { etDateOfBiryh }, CustomAmberDrawables.ErrorIcon);
 
                 if (spinnersValid && etValid)
                 {

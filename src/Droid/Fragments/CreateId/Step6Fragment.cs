@@ -136,7 +136,7 @@ namespace BelteVel.Droid.Fragments.CreateId
             // The required fields are RelationshipToChild, first name, last name, Address1, City,
             // State, Zipcode, Email and Phone1. Address2, Phone2 and the social links may be left
             // empty.
-            if (ValidationHelper1.onSaveValidation(new EditText[] { RelationshipToChild, FirstNameG1, LastName, Address1, City, State, Zipcode, Email, Phone1 }, errorIcon))
+            if (ValidationHelper.onSaveValidation(new EditText[] { RelationshipToChild, FirstNameG1, LastName, Address1, City, State, Zipcode, Email, Phone1 }, errorIcon))
             {
                 // Filling in the e-mail is not enough; it must also be well formed before anything
                 // is saved.

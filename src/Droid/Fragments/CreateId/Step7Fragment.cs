@@ -91,7 +91,7 @@ namespace BelteVel.Droid.Fragments.CreateId
                 errorIcon.SetBounds(0, 0, errorIcon.IntrinsicWidth, errorIcon.IntrinsicHeight);
                 // The required fields are the same as for the first guardian; all other fields are
                 // optional.
-                if (ValidationHelper1.onSaveValidation(new EditText[] { RelationshipToChild, FirstName, LastName, Address1, City, State, Zipcode, Email, Phone1 }, errorIcon))
+                if (ValidationHelper.onSaveValidation(new EditText[] { RelationshipToChild, FirstName, LastName, Address1, City, State, Zipcode, Email, Phone1 }, errorIcon))
                 {
                     if (!ValidateHelper.CheckEmail(Email.Text))
                     {

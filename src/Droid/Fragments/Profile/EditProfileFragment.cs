@@ -126,7 +126,7 @@ namespace BelteVel.Droid.Fragments.Profile
             Drawable errorDrawable = Resources.GetDrawable(Resource.Drawable.error);
             errorDrawable.SetBounds(0, 0, errorDrawable.IntrinsicWidth, errorDrawable.IntrinsicHeight);
             //***------Checking Validations and showing errors.
-            if (ValidationHelper1.onSaveValidation(new EditText[] { _userName, _email, _firstName, _lastName }, errorDrawable))
+            if (ValidationHelper.onSaveValidation(new EditText[] { _userName, _email, _firstName, _lastName }, errorDrawable))
             {
                 // Preparing request parameter and sending request to server
                 var parent = IdentityModel.Current.Parent;
