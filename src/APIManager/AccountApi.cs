@@ -28,7 +28,7 @@ namespace BelteVel.APIManager
 
             client.Parameters = new Dictionary<string, string>
             {
-                { "client_id", "1" },
+                { "client_id", AppConfiguration.ClientId },
                 { "client_secret" , "YOUR_CLIENT_SECRET" },
                 { "applicationid" , 14.ToString() },
                 { "username", user },
@@ -50,7 +50,7 @@ namespace BelteVel.APIManager
 
             client.Parameters = new Dictionary<string, string>
             {
-                { "client_id", "1" },
+                { "client_id", AppConfiguration.ClientId },
                 { "client_secret" , "YOUR_CLIENT_SECRET" },
                 { "applicationid" , 14.ToString() },
                 { "userid", userId.ToString() },
@@ -81,7 +81,7 @@ namespace BelteVel.APIManager
             OAuthHttpClient<TokenIdentity> client = new OAuthHttpClient<TokenIdentity>();
             client.Parameters = new Dictionary<string, string>
             {
-                { "client_id", "1" },
+                { "client_id", AppConfiguration.ClientId },
                 { "client_secret" , "YOUR_CLIENT_SECRET" },
                 { "applicationid" , 14.ToString() },
                 { "refresh_token", IdentityModel.Current.Token.refresh_token },

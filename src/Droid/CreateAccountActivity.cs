@@ -4,6 +4,7 @@ using Android.Widget;
 using Android.Content;
 using Android.Content.PM;
 using BelteVel.Models;
+using BelteVel.Models.Enums;
 using BelteVel.Helper;
 using Android.Text;
 using Android.Text.Method;
@@ -308,7 +309,7 @@ namespace BelteVel.Droid
                     // The server-assigned id is stored on the model before it becomes the current
                     // identity, which the activation screen then reads.
                     parent.ParentId = result.Result.UserId;
-                    parent.StatusId = 2;
+                    parent.StatusId = (int)AccountStatus.PENDING;
                     IdentityModel.Current = new IdentityModel(parent);
 
 

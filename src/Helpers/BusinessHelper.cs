@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using FendaLix.WebApp.Models;
 using BelteVel.APIManager;
+using BelteVel.Constants;
 using BelteVel.DependencyService;
 using BelteVel.DTOs;
 using BelteVel.Models;
@@ -277,7 +278,7 @@ namespace BelteVel.Helpers
         private string formatNumber(string num)
         {
             string resultantNumber = RegexHelper.RegexToFormatPhoneNumber(num);
-            resultantNumber = resultantNumber.Substring(Math.Max(0, resultantNumber.Length - 10));
+            resultantNumber = resultantNumber.Substring(Math.Max(0, resultantNumber.Length - ConstantProperties.PhoneNumberLimit));
             return resultantNumber;
         }
 

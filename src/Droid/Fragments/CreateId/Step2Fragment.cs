@@ -4,9 +4,8 @@ using Android.Widget;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BelteVel.Constants;
 using BelteVel.Helpers;
-using Android.Support.Design.Widget;
-using Android.Widget;
 using Android.Support.Design.Widget;
 using Android.Graphics;
 using BelteVel.Droid.Helpers;
@@ -141,26 +140,26 @@ namespace BelteVel.Droid.Fragments.CreateId
             setNumberPickerTextColor(_feet);
 
             _inches = view.FindViewById<NumberPicker>(Resource.Id.spinner_inches);
-            _inches.MinValue = 0;
-            _inches.MaxValue = 11;
+            _inches.MinValue = ConstantProperties.HEIGHT_INCH_START;
+            _inches.MaxValue = ConstantProperties.HEIGHT_INCH_END;
             _inches.WrapSelectorWheel = true;
             setNumberPickerTextColor(_inches);
 
             _cm = view.FindViewById<NumberPicker>(Resource.Id.spinner_cms);
-            _cm.MinValue = 1;
-            _cm.MaxValue = 240;
+            _cm.MinValue = ConstantProperties.HEIGHT_CENTI_START;
+            _cm.MaxValue = ConstantProperties.HEIGHT_CENTI_END;
             _cm.WrapSelectorWheel = true;
             setNumberPickerTextColor(_cm);
 
             _pound = view.FindViewById<NumberPicker>(Resource.Id.spinner_pounds);
-            _pound.MinValue = 1;
-            _pound.MaxValue = 700;
+            _pound.MinValue = ConstantProperties.WEIGHT_POUND_START;
+            _pound.MaxValue = ConstantProperties.WEIGHT_POUND_END;
             _pound.WrapSelectorWheel = true;
             setNumberPickerTextColor(_pound);
 
             _kgs = view.FindViewById<NumberPicker>(Resource.Id.spinner_kgs);
-            _kgs.MinValue = 1;
-            _kgs.MaxValue = 320;
+            _kgs.MinValue = ConstantProperties.WEIGHT_KG_START;
+            _kgs.MaxValue = ConstantProperties.WEIGHT_KG_END;
             _kgs.WrapSelectorWheel = true;
             setNumberPickerTextColor(_kgs);
 
