@@ -147,54 +147,53 @@ namespace BelteVel.Droid
             {
 
                 var _loader = Progress();
-                CrimeMapResultDTO  crimedata = await CrimeData();
-                if (crimedata == null)
+                CrimeMapResultDTO  crimeResult = await CrimeData();
+                if (crimeResult == null)
                 {
                     // Falls back to the last successful result kept in IdentityModel.
-                    crimedata = IdentityModel.Current.CrimeData;
+                    crimeResult = IdentityModel.Current.CrimeData;
                 }
               
-                if (crimedata != null)
+                if (crimeResult != null)
                 {
 
                     // remove marker
                     _map.Clear();
-                    var crimeData = crimedata.crimes;
+                    var crimeList = crimeResult.crimes;
                     // Whatever was shown, fresh or cached, is stored back as the cache.
-                    IdentityModel.Current.CrimeData = crimedata;
-                    List<MarkerOptions> locationzz = new List<MarkerOptions>();
+                    IdentityModel.Current.CrimeData = crimeResult;
                     // Sized to the unfiltered count, so the filtered list always fits.
-                    var locationz = new MarkerOptions[crimedata.crimes.Count];
+                    var markers = new MarkerOptions[crimeResult.crimes.Count];
                     var i = 0;
                   
                     if (fromDate != DateTime.MinValue)
                     {
                         // Bounds are inclusive and compare dates only, e.g. a from-date of 1 March
                         // keeps a crime dated 1 March at 23:00.
-                        crimeData = crimeData.Where(c => Convert.ToDateTime(c.date).Date >= fromDate.GetValueOrDefault().Date).ToList();
+                        crimeList = crimeList.Where(c => Convert.ToDateTime(c.date).Date >= fromDate.GetValueOrDefault().Date).ToList();
                     }
 
                     if (toDate != DateTime.MinValue)
                     {
-                        crimeData = crimeData.Where(c => Convert.ToDateTime(c.date).Date <= toDate.GetValueOrDefault().Date).ToList();
+                        crimeList = crimeList.Where(c => Convert.ToDateTime(c.date).Date <= toDate.GetValueOrDefault().Date).ToList();
                     }
                     // Type match ignores case; "All" or empty keeps every type.
                     if (!string.IsNullOrEmpty(crimeType) && crimeType.ToLower() != "all")
                     {
-                        crimeData = crimeData.Where(c => c.type.ToLower() == crimeType.ToLower()).ToList();
+                        crimeList = crimeList.Where(c => c.type.ToLower() == crimeType.ToLower()).ToList();
                     }
 
-                    foreach (var item in crimeData)
+                    foreach (var item in crimeList)
                     {
 
-                        locationz[i] = new MarkerOptions();
-                        var marker = locationz[i];
+                        markers[i] = new MarkerOptions();
+                        var marker = markers[i];
                         marker.SetPosition(new LatLng(item.lat, item.lon));
                        
-                        marker.SetTitle(string.Format(@item.type)).SetSnippet(string.Format("Date : {0}\nAddress : {1}",item.date,item.address));
+                        marker.SetTitle(string.Format(item.type)).SetSnippet(string.Format("Date : {0}\nAddress : {1}",item.date,item.address));
                         // Icon match is case-sensitive; a type not listed keeps the default marker
                         // icon.
-                        switch (@item.type)
+                        switch (item.type)
                         {
                             case "Arrest":
                                 marker.SetIcon(BitmapDescriptorFactory.FromResource(Resource.Drawable.police_custody1));
@@ -229,11 +228,11 @@ namespace BelteVel.Droid
                         _map.SetInfoWindowAdapter(new CustomMarkerPopupAdapter(this.LayoutInflater));
                         i++;
                     }
-                    if (crimeData.Count > 0)
+                    if (crimeList.Count > 0)
                     {
                         // Centres on the first remaining crime at zoom 15; with no matches the
                         // camera stays where it was.
-                        var update = CameraUpdateFactory.NewLatLngZoom(new LatLng(crimeData[0].lat, crimeData[0].lon), 15);
+                        var update = CameraUpdateFactory.NewLatLngZoom(new LatLng(crimeList[0].lat, crimeList[0].lon), 15);
                         _map.MoveCamera(update);
                     }
                     _loader.Hide();
@@ -271,34 +270,34 @@ namespace BelteVel.Droid
 
             foreach (var item in crimeType)
             {
-                switch (@item)
+                switch (item)
                 {
                     case "Arrest":
-                        _list.Add(new Helpers.CrimeAttribute { name = @item, imageId = Resource.Drawable.police_custody1 });
+                        _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.police_custody1 });
                         break;
                     case "Arson":
                         _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.arson1 });
                         break;
                     case "Assault":
-                        _list.Add(new Helpers.CrimeAttribute { name = @item, imageId = Resource.Drawable.assult1 });
+                        _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.assult1 });
                         break;
                     case "Burglary":
-                        _list.Add(new Helpers.CrimeAttribute { name = @item, imageId = Resource.Drawable.burglary1 });
+                        _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.burglary1 });
                         break;
                     case "Robbery":
                         _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.robbery1 });
                         break;
                     case "Shooting":
-                        _list.Add(new Helpers.CrimeAttribute { name = @item, imageId = Resource.Drawable.shooting1 });
+                        _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.shooting1 });
                         break;
                     case "Theft":
                         _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.theft1 });
                         break;
                     case "Vandalism":
-                        _list.Add(new Helpers.CrimeAttribute { name = @item, imageId = Resource.Drawable.vandalism1 });
+                        _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.vandalism1 });
                         break;
                     case "Other":
-                        _list.Add(new Helpers.CrimeAttribute { name = @item, imageId = Resource.Drawable.other1 });
+                        _list.Add(new Helpers.CrimeAttribute { name = item, imageId = Resource.Drawable.other1 });
                         break;
 
                 }

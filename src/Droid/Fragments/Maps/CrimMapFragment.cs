@@ -56,8 +56,6 @@ namespace BelteVel.Droid.Fragments.Maps
 
             base.OnCreateView(inflater, container, savedInstanceState);
 
-            // Root is not used later. The method returns its own newly inflated view.
-            View Root = View;
             try
             {
                 // When the view is rebuilt, the map fragment's view may still be attached to the
@@ -234,37 +232,37 @@ namespace BelteVel.Droid.Fragments.Maps
 
                 // Every call fetches again for the current coordinates. The filters are applied on
                 // the client to the full result.
-                CrimeMapResultDTO OffenderResult = await CrimeData();
+                CrimeMapResultDTO crimeResult = await CrimeData();
 
-                if (OffenderResult == null)
+                if (crimeResult == null)
                 {
                     // If the fetch fails, the last good result from IdentityModel is shown
                     // instead. If that is also null, the toast branch runs.
-                    OffenderResult = IdentityModel.Current.CrimeData;
+                    crimeResult = IdentityModel.Current.CrimeData;
                 }
 
-                if (OffenderResult != null)
+                if (crimeResult != null)
                 {
                     _map.Clear();
-                    List<CrimeMapDataDTO> OffenderList = OffenderResult.crimes;
+                    List<CrimeMapDataDTO> crimeList = crimeResult.crimes;
                     // A successful or fallback result is cached, so the next failed fetch can
                     // reuse it.
-                    IdentityModel.Current.CrimeData = OffenderResult;
+                    IdentityModel.Current.CrimeData = crimeResult;
 
                     //--------Filtering crime list as per provided filter
-                    MarkerOptions[] markersOptions = new MarkerOptions[OffenderResult.crimes.Count];
+                    MarkerOptions[] markersOptions = new MarkerOptions[crimeResult.crimes.Count];
                     int counter = 0;
                     if (fromDate != DateTime.MinValue)
                     {
                         // Only the calendar date is compared, so the bounds include both ends.
                         // Each c.date is parsed with Convert.ToDateTime, and an unparsable date
                         // throws here.
-                        OffenderList = OffenderList.Where(c => Convert.ToDateTime(c.date).Date >= fromDate.GetValueOrDefault().Date).ToList();
+                        crimeList = crimeList.Where(c => Convert.ToDateTime(c.date).Date >= fromDate.GetValueOrDefault().Date).ToList();
                     }
 
                     if (toDate != DateTime.MinValue)
                     {
-                        OffenderList = OffenderList.Where(c => Convert.ToDateTime(c.date).Date <= toDate.GetValueOrDefault().Date).ToList();
+                        crimeList = crimeList.Where(c => Convert.ToDateTime(c.date).Date <= toDate.GetValueOrDefault().Date).ToList();
                     }
                   
 
@@ -272,10 +270,10 @@ namespace BelteVel.Droid.Fragments.Maps
                     {
                         // The match ignores case. For example, "THEFT" from the spinner matches
                         // the type "Theft".
-                        OffenderList = OffenderList.Where(c => c.type.ToLower() == crimeType.ToLower()).ToList();
+                        crimeList = crimeList.Where(c => c.type.ToLower() == crimeType.ToLower()).ToList();
                     }
 
-                    foreach (CrimeMapDataDTO item in OffenderList)
+                    foreach (CrimeMapDataDTO item in crimeList)
                     {
                         markersOptions[counter] = new MarkerOptions();
                         MarkerOptions markers = markersOptions[counter];
@@ -326,9 +324,9 @@ namespace BelteVel.Droid.Fragments.Maps
 
                     // The camera moves to the first matching crime at zoom 15. With no matches,
                     // the camera stays where it was.
-                    if (OffenderList.Count > 0)
+                    if (crimeList.Count > 0)
                     {
-                        CameraUpdate cameraUpdate = CameraUpdateFactory.NewLatLngZoom(new LatLng(OffenderList[0].lat, OffenderList[0].lon), 15);
+                        CameraUpdate cameraUpdate = CameraUpdateFactory.NewLatLngZoom(new LatLng(crimeList[0].lat, crimeList[0].lon), 15);
                         _map.MoveCamera(cameraUpdate);
                     }
 
@@ -483,13 +481,13 @@ namespace BelteVel.Droid.Fragments.Maps
             string ToDate = view.FindViewById<EditText>(Resource.Id.txtToDate).Text;
             string FromDate = view.FindViewById<EditText>(Resource.Id.txtFromDate).Text;
             // An empty field becomes DateTime.MinValue, which SetupMapIfNeeded treats as no bound.
-            DateTime? fromDate = !String.IsNullOrEmpty(ToDate) ? Convert.ToDateTime(ToDate) : DateTime.MinValue;
-            DateTime? toDate = !String.IsNullOrEmpty(FromDate) ? Convert.ToDateTime(FromDate) : DateTime.MinValue;
+            DateTime? toDate = !String.IsNullOrEmpty(ToDate) ? Convert.ToDateTime(ToDate) : DateTime.MinValue;
+            DateTime? fromDate = !String.IsNullOrEmpty(FromDate) ? Convert.ToDateTime(FromDate) : DateTime.MinValue;
             var spinner = view.FindViewById<Spinner>(Resource.Id.spinner);
             // This throws if the spinner has no selection. The adapter always has at least the
             // "All Crime Type" row.
             string crimeType = spinner.SelectedItem.ToString();
-            await SetupMapIfNeeded(toDate,fromDate,crimeType);
+            await SetupMapIfNeeded(fromDate,toDate,crimeType);
             
         }
 
