@@ -303,9 +303,6 @@ namespace BelteVel.Droid
                 // true; anything else shows the server message or a generic one.
                 if (result != null && result.Succeed && result.Result != null && result.Result.Created)
                 {
-                    // Identity.
-                    var _Identity = new IdentityModel();
-
                     // The server-assigned id is stored on the model before it becomes the current
                     // identity, which the activation screen then reads.
                     parent.ParentId = result.Result.UserId;

@@ -124,7 +124,7 @@ namespace BelteVel.Droid.Fragments
         private void BtnSaveToFile_Click(object sender, EventArgs e)
         {
             var _progress = this.Progress();
-            ((Activity)MainActivity).RunOnUiThread(
+            MainActivity.RunOnUiThread(
                 () =>
                 {
                     if (imgPath == string.Empty && pdfPath == string.Empty)
@@ -171,9 +171,8 @@ namespace BelteVel.Droid.Fragments
 
             lnrChild = (LinearLayout)view.FindViewById(Resource.Id.lnrChild);
             var wrapper = MainActivity.LayoutInflater.Inflate(Resource.Layout.fr_pdf_img_item, null);
-            var chi = child;
 
-            LoadChild(wrapper, chi);
+            LoadChild(wrapper, child);
 
             lnrChild.AddView(wrapper);
         }
@@ -401,7 +400,7 @@ namespace BelteVel.Droid.Fragments
         public void SaveImagePdf(LinearLayout lnr, ref string imgPath, ref string pdfPath)
         {
             var fileName = string.Format("{0}", Guid.NewGuid());
-            using (var pdfaHelper = new PdfHelper())
+            using (var pdfHelper = new PdfHelper())
             {
                 // Tests the fields rather than the ref parameters; callers pass the same fields,
                 // so the two always agree here.
@@ -409,13 +408,13 @@ namespace BelteVel.Droid.Fragments
                 {
                     // The helper's filename is set before each Generate call; it is reused for
                     // both outputs, so the order of these assignments matters.
-                    pdfaHelper.filename = string.Format("FendaLix-Image-{0}", fileName);
-                    imgPath = pdfaHelper.GenerateImage(lnr);
+                    pdfHelper.filename = string.Format("FendaLix-Image-{0}", fileName);
+                    imgPath = pdfHelper.GenerateImage(lnr);
                 }
                 if (this.pdfPath == string.Empty)
                 {
-                    pdfaHelper.filename = string.Format("FendaLix-Pdf-{0}", fileName);
-                    pdfPath = pdfaHelper.GeneratePdf(lnr, ImageHelper.FendaLixPdf());
+                    pdfHelper.filename = string.Format("FendaLix-Pdf-{0}", fileName);
+                    pdfPath = pdfHelper.GeneratePdf(lnr, ImageHelper.FendaLixPdf());
                 }
             }
         }

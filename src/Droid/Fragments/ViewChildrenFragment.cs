@@ -38,8 +38,7 @@ namespace BelteVel.Droid.Fragments
 
             // Blocks on the database task, so the list is complete before the view is built from
             // it.
-            var c = DB.GetChildrenByParentID(IdentityModel.Current.Parent.ParentId).Result;
-            children.AddRange(c);
+            children.AddRange(DB.GetChildrenByParentID(IdentityModel.Current.Parent.ParentId).Result);
 
             Title = IsAlertAuthorities ? "Alert Authorities" : "Share";
             // With no children there is nothing to pick, so the Next action is blanked.

@@ -91,7 +91,7 @@ namespace BelteVel.Droid.Fragments
             {
                 // Inflates each row with a null parent and no attach, so it can be added to
                 // childrenLayout one after another.
-                var convertView = (this.MainActivity).LayoutInflater.Inflate(Resource.Layout.myAlert_row, null);
+                var convertView = this.MainActivity.LayoutInflater.Inflate(Resource.Layout.myAlert_row, null);
                 var item = child[a];
 
                 LoadChild(convertView, item);
@@ -245,7 +245,7 @@ namespace BelteVel.Droid.Fragments
 
             // Loaded from the temp pictures folder with a larger size argument of 500 and always
             // set, even when the decode returns null.
-            var pcfbitmap = ImageHelper.DecodeFile(System.IO.Path.Combine(ImageHelper.TempDirectoryForPictures(), pdfChildPrint), Convert.ToInt32(500));
+            var pcfbitmap = ImageHelper.DecodeFile(System.IO.Path.Combine(ImageHelper.TempDirectoryForPictures(), pdfChildPrint), 500);
             ((ImageView)vh.FindViewById(Resource.Id.imgPrintCard)).SetImageBitmap(pcfbitmap);
 
             // The shared mouth/teeth section is hidden only when both paths are empty. If one is
@@ -343,8 +343,7 @@ namespace BelteVel.Droid.Fragments
                     // be filled in.
                     string _finalPath = _pdf.GeneratePdf(layoutContent, null);
 
-                    Context ctx = this.MainActivity as Context;
-                    Intent intent = _pdf.SendFendaLixIDByEmail(ctx, _finalPath);
+                    Intent intent = _pdf.SendFendaLixIDByEmail(this.MainActivity, _finalPath);
                     StartActivityForResult(intent, 100);
                 }
                 if (sendType == 1)

@@ -96,7 +96,7 @@ namespace BelteVel.Droid.Helpers
 
 					var notificationManager = _context.GetSystemService(Context.NotificationService) as NotificationManager;
 					// Fixed id 0, so each reminder replaces the previous one.
-					notificationManager.Notify((int)0, notif);
+					notificationManager.Notify(0, notif);
 				}
 			}
 			catch (Exception e)

@@ -17,11 +17,9 @@ namespace BelteVel.Droid.Helpers
 		/// </summary>
 		public static List<Contact> GetContacts(Activity activity)
 		{
-			var currentActivity = activity;
-
 			List<Contact> contactList;
 
-			var urii = ContactsContract.CommonDataKinds.Phone.ContentUri;
+			var uri = ContactsContract.CommonDataKinds.Phone.ContentUri;
 			string[] projection = { ContactsContract.CommonDataKinds.Phone.InterfaceConsts.Id,
 				ContactsContract.CommonDataKinds.Phone.InterfaceConsts.DisplayName,
 				ContactsContract.CommonDataKinds.Phone.InterfaceConsts.PhotoThumbnailUri,
@@ -39,7 +37,7 @@ namespace BelteVel.Droid.Helpers
 
 			// ManagedQuery hands the cursor to the activity's lifecycle, which is why it is not
 			// closed here.
-			ICursor cursor = currentActivity.ManagedQuery(urii, projection, null, null, null);
+			ICursor cursor = activity.ManagedQuery(uri, projection, null, null, null);
 			contactList = new List<Contact>();
 			// An empty phone table skips the loop and yields an empty list.
 			if (cursor.MoveToFirst())
@@ -70,10 +68,6 @@ namespace BelteVel.Droid.Helpers
 						email = emailCur.GetString(
 							emailCur.GetColumnIndex(
 								ContactsContract.CommonDataKinds.Email.InterfaceConsts.Data));
-
-						var emailType = emailCur.GetString(
-							emailCur.GetColumnIndex(
-								ContactsContract.CommonDataKinds.Email.InterfaceConsts.Data2));
 					}
 
 					emailCur.Close();
@@ -129,7 +123,6 @@ namespace BelteVel.Droid.Helpers
 
 					if (addressList.Count > 0)
 					{
-						var data = addressList[0].Street;
 						City = addressList[0].City;
 						State = addressList[0].State;
 						Zip = addressList[0].Zip;

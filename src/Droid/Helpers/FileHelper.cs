@@ -25,7 +25,6 @@ namespace BelteVel.Droid.Helpers
          /// </summary>
          public string GetLocalFilePath(string filename)
         {
-            var pak = AppConfiguration.Current.PackageName;
             string fileName = "pam.db3";
             string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             return  Path.Combine( path, fileName);

@@ -111,12 +111,11 @@ namespace BelteVel.Droid.Helpers
 		}
 		public static Bitmap getBitmapFromURI(Context context, Android.Net.Uri contentUri)
 		{
-			Android.Net.Uri myUri = contentUri;
 			System.IO.Stream imageStream = null;
 			try
 			{
 				// A missing file is swallowed here, leaving the stream null for the decode below.
-				imageStream = context.ContentResolver.OpenInputStream(myUri);
+				imageStream = context.ContentResolver.OpenInputStream(contentUri);
 			}
 			catch (FileNotFoundException e)
 			{

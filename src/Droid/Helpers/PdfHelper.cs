@@ -29,15 +29,11 @@ namespace BelteVel.Droid.Helpers
 
         public Intent SendFendaLixIDByEmail( )
         {
-            // The local names are swapped: emailSubject goes into ExtraSubject and emailContent
-            // into ExtraText.
-            var body = emailSubject;
-            var subject = emailContent;
             var intent = new Intent();
             intent.SetAction(Intent.ActionSend);
             intent.SetData(Android.Net.Uri.Parse("mailto:"));
-            intent.PutExtra(Intent.ExtraSubject, body); //subject
-            intent.PutExtra(Intent.ExtraText, subject);
+            intent.PutExtra(Intent.ExtraSubject, emailSubject);
+            intent.PutExtra(Intent.ExtraText, emailContent);
             // The authority must match the FileProvider declared for the package, and the file
             // must sit in a path that provider exposes, or GetUriForFile throws.
             var uri = FileProvider.GetUriForFile(this, this.ApplicationContext.PackageName + ".name.provider",
@@ -51,13 +47,11 @@ namespace BelteVel.Droid.Helpers
         }
         public Intent SendFendaLixIDByEmail(Context context, string file)
         {
-            var body = emailSubject;
-            var subject = emailContent;
             var intent = new Intent();
             intent.SetAction(Intent.ActionSend);
             intent.SetData(Android.Net.Uri.Parse("mailto:"));
-            intent.PutExtra(Intent.ExtraSubject, body); //subject
-            intent.PutExtra(Intent.ExtraText, subject);
+            intent.PutExtra(Intent.ExtraSubject, emailSubject);
+            intent.PutExtra(Intent.ExtraText, emailContent);
             // SetFlags replaces any earlier flags, leaving only the read grant.
             intent.SetFlags(ActivityFlags.GrantReadUriPermission);
             intent.PutExtra(Intent.ExtraStream, new FileHelper().GetFileUri(file));
@@ -84,11 +78,10 @@ namespace BelteVel.Droid.Helpers
         /// "&lt;filename&gt;.pdf" into the directory and returns its path. The view must already be
         /// laid out, because a zero width or height gives an unusable page.
         /// </summary>
-        public string GeneratePdf(LinearLayout lnr, string directory = null)
+        public string GeneratePdf(LinearLayout view, string directory = null)
         {
             directory = directory ?? ImageHelper.TempDirectoryForPdf();
             var document = new Android.Graphics.Pdf.PdfDocument();
-            var view = (View)lnr;
             PdfDocument.PageInfo pageInfo = new PdfDocument.PageInfo.Builder(view.Width, view.Height, 1).Create();
             var page = document.StartPage(pageInfo);
             // Fills the page background first; the view is drawn on top of it.

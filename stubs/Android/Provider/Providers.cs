@@ -65,7 +65,6 @@ namespace Android.Provider
                 {
                     public const string LookupKey = "lookup";
                     public const string Data = "data1";
-                    public const string Data2 = "data2";
                 }
             }
 
