@@ -10,7 +10,7 @@ namespace BelteVel.Droid
 {
 	public class MyViewHolder : RecyclerView.ViewHolder
 	{
-		public View TextView
+		public View RowView
 		{
 			get; set;
 		}
@@ -22,7 +22,7 @@ namespace BelteVel.Droid
 		public MyViewHolder(View v, Action<int> Viewlistener,
 			Action<int> Editlistener, Action<int> Downloadlistener, Action<int> Deletelistener) : base(v)
 		{
-			TextView = v;
+			RowView = v;
 			v.FindViewById<ImageButton>(Resource.Id.btnView).Click += (sender, e) => Viewlistener(base.Position);
 			v.FindViewById<ImageButton>(Resource.Id.btnEdit).Click += (sender, e) => Editlistener(base.Position);
 			v.FindViewById<ImageButton>(Resource.Id.btnDownload).Click += (sender, e) => Downloadlistener(base.Position);

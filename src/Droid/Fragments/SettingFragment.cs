@@ -41,7 +41,7 @@ namespace BelteVel.Droid.Fragments
             //--send push
             Switch isPushSetting = view.FindViewById<Switch>(Resource.Id.switchSendPush);
             isPushSetting.Checked = IdentityModel.Current.IsSendPush;
-            isPushSetting.CheckedChange += SwtIsDonor_CheckedChange;
+            isPushSetting.CheckedChange += SwitchSendPush_CheckedChange;
             //--ImpericalMetric
             Switch isImperical = view.FindViewById<Switch>(Resource.Id.switchImpericalMetric);
             // Initial Checked is set before the handler is attached, so loading the screen does
@@ -140,10 +140,10 @@ namespace BelteVel.Droid.Fragments
 
 
         /// <summary>
-        /// Despite its name, this handles the push notification switch; the choice is saved locally
-        /// first, then sent to the settings store.
+        /// Handles the push notification switch; the choice is saved locally first, then sent to
+        /// the settings store.
         /// </summary>
-        private void SwtIsDonor_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
+        private void SwitchSendPush_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
         {
             var msg = e.IsChecked ? "Push Notification is on" : "Push Notification is off";
             Toast.MakeText(this.MainActivity, msg, ToastLength.Long).Show();

@@ -287,35 +287,35 @@ namespace BelteVel.Droid.Fragments
                 {
                     // The last child is kept apart so it can be joined with "and".
                     var lastItem = child[child.Count - 1];
-                    string others = "";
+                    string lastChildName = "";
 
-                    others += lastItem.FirstName + " " + lastItem.LastName;
+                    lastChildName += lastItem.FirstName + " " + lastItem.LastName;
 
-                    string vv = "";
-                    int cc = 1;
+                    string childNames = "";
+                    int position = 1;
                     if (child.Count > 1)
                     {
-                        int c = child.Count - 1;
-                        foreach (ChildModel i in child.Take(c))
+                        int beforeLast = child.Count - 1;
+                        foreach (ChildModel i in child.Take(beforeLast))
                         {
                             // Joins every child but the last with commas and no trailing comma.
                             // E.g. three children give "Ann Lee,Bo Lee and Cy Lee".
-                            vv = cc == c ? vv + string.Format("{0} {1}", i.FirstName, i.LastName) : vv + string.Format("{0} {1},", i.FirstName, i.LastName);
-                            cc++;
+                            childNames = position == beforeLast ? childNames + string.Format("{0} {1}", i.FirstName, i.LastName) : childNames + string.Format("{0} {1},", i.FirstName, i.LastName);
+                            position++;
                         }
 
-                        vv = string.Format("{0} and {1}", vv, others);
+                        childNames = string.Format("{0} and {1}", childNames, lastChildName);
                     }
 
                     if (child.Count > 1)
                     {
-                        child_name = string.Format("children {0}", vv);
+                        child_name = string.Format("children {0}", childNames);
                     }
                     else
                     {
                         // A single child gives "child, Ann Lee"; several give "children Ann Lee
                         // and Bo Lee".
-                        child_name = string.Format("child, {0}", others);
+                        child_name = string.Format("child, {0}", lastChildName);
                     }
                 }
 

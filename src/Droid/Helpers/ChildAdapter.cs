@@ -42,7 +42,7 @@ namespace BelteVel.Droid.Helpers
         public override void OnBindViewHolder(RecyclerView.ViewHolder holder, int position)
         {
             var child = items[position];
-            var row = ((MyViewHolder)holder).TextView;
+            var row = ((MyViewHolder)holder).RowView;
             row.FindViewById<TextView>(Resource.Id.txtChildName).Text = string.Format("{0} {1}", child.FirstName, child.LastName);
         }
     }

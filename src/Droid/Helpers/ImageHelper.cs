@@ -142,18 +142,18 @@ namespace BelteVel.Droid.Helpers
 		/// Both writes the transformed JPEG at quality 20 and returns the bitmap, which the caller
 		/// then owns.
 		/// </summary>
-		public static Bitmap ResizeImage2(string sourceFilePath, string newPath, Matrix mt)
+		public static Bitmap ResizeImageToBitmap(string sourceFilePath, string newPath, Matrix mt)
 		{
-			Bitmap bbb;
+			Bitmap resizedBitmap;
 			Bitmap bitmap = BitmapFactory.DecodeFile(sourceFilePath);
 
 			using (var fs = new System.IO.FileStream(newPath, System.IO.FileMode.Create))
 			{
-				bbb = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, mt, true);	//Highly Important
-				bbb.Compress(Bitmap.CompressFormat.Jpeg, 20, fs);
+				resizedBitmap = Bitmap.CreateBitmap(bitmap, 0, 0, bitmap.Width, bitmap.Height, mt, true);	//Highly Important
+				resizedBitmap.Compress(Bitmap.CompressFormat.Jpeg, 20, fs);
 			}
 
-			return bbb;
+			return resizedBitmap;
 		}
 
 		/// <summary>
@@ -195,23 +195,23 @@ namespace BelteVel.Droid.Helpers
 
 		public static string FendaLixPdf()
 		{
-			Java.IO.File sdIconStorageDir;
+			Java.IO.File pdfDir;
 			// DirectoryDocuments exists from API 19. The two branches give different folders:
 			// Documents/FendaLixPdf, or Documents at the storage root.
 			if ((int)Android.OS.Build.VERSION.SdkInt >= 19)
 			{
 				//open file explorer and navigate to path Internal Storage->Documents->FendaLixPdf
-				sdIconStorageDir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDocuments),
+				pdfDir = new Java.IO.File(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDocuments),
 					"FendaLixPdf");
 			}
 			else
 			{
-				sdIconStorageDir = new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory, "/Documents");
+				pdfDir = new Java.IO.File(Android.OS.Environment.ExternalStorageDirectory, "/Documents");
 			}
 
-			if (!sdIconStorageDir.Exists()) { sdIconStorageDir.Mkdirs(); }
+			if (!pdfDir.Exists()) { pdfDir.Mkdirs(); }
 
-			return sdIconStorageDir.Path;
+			return pdfDir.Path;
 		}
 
 

@@ -85,8 +85,7 @@ namespace BelteVel.Droid.Fragments.CreateId
         }
 
 		/// <summary>
-		/// This handler is never attached in the code shown; only FocusChange is added to the
-		/// e-mail field.
+		/// This handler is never attached; only FocusChange is added to the e-mail field.
 		/// </summary>
 		private void _Email_TextChanged(object sender, Android.Text.TextChangedEventArgs e)
         {

@@ -85,8 +85,7 @@ namespace BelteVel.Droid.Fragments.CreateId
                 var TwitterUrl = view.FindViewById<EditText>(Resource.Id.TwitterUrl);
                 var InstagramUrl = view.FindViewById<EditText>(Resource.Id.InstagramUrl);
                 var LinkedinUrl = view.FindViewById<EditText>(Resource.Id.LinkedinUrl);
-                // The error icon's bounds are square, using the intrinsic width for both sides, so
-                // each field shows it at the same size.
+                // The error icon keeps its intrinsic size, so each field shows it the same.
                 var errorIcon = MainActivity.Resources.GetDrawable(Resource.Drawable.icon_error);
                 errorIcon.SetBounds(0, 0, errorIcon.IntrinsicWidth, errorIcon.IntrinsicHeight);
                 // The required fields are the same as for the first guardian; all other fields are
